@@ -1,0 +1,289 @@
+using ZalteNor.Model;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ZalteNor.DokumaMamulMaliyet
+{
+    public partial class ucIplikTanimlama : DevExpress.XtraEditors.XtraUserControl
+    {
+        #region Değişkenler ve Referanslar
+        DboNumuneTakipEntities db = new DboNumuneTakipEntities();
+        BindingList<string> errors = new BindingList<string>();
+        private static ucIplikTanimlama _instance;
+        public int secilenIplikID { get; set; }
+
+        private decimal nMSabiti = 1.693m;
+        private decimal sonuc = 0;
+        private int bolmeSayisi = 0;
+        private decimal ortNE = 0;
+        private decimal lycraCekimi = 0;
+
+        /// <summary>
+        /// Created on first access and reused afterwards, so the screen and its db context live
+        /// across openings.
+        /// </summary>
+        public static ucIplikTanimlama Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    _instance = new ucIplikTanimlama();
+                }
+
+                return _instance;
+            }
+        }
+        #endregion
+
+        #region Constructor
+        public ucIplikTanimlama()
+        {
+            InitializeComponent();
+            #region GridControl Dil Ayarı
+            // The grid localizer is global, so assigning it here affects every grid in the
+            // process.
+            DevExpress.XtraGrid.Localization.GridLocalizer.Active = new TurkceGridLocalizer();
+            #endregion
+        }
+        #endregion
+
+        #region Form Load
+        private void ucIplikTanimlama_Load(object sender, EventArgs e)
+        {
+            // Permissions are applied before the list loads, so the buttons are in their final
+            // state when data appears.
+            yetkiKontrolu();
+            verileriYenile();
+        }
+        #endregion
+
+        #region Yetki Kontrolü
+        private void yetkiKontrolu()
+        {
+            foreach (var item in YetkiKontrol.yetkiliMenuler)
+            {
+                // This matches on the AccessibleName set in the designer ("İplik Tanımlama"). If
+                // no permission entry matches, the buttons keep their designer state: new, edit
+                // and delete stay disabled, while copy stays enabled.
+                if (item.FORM_ADI == this.AccessibleName)
+                {
+                    // A null permission flag counts as false.
+                    btnYeniKayit.Enabled = item.EKLEYEBILIR.GetValueOrDefault();
+                    barBtnDuzenle.Enabled = item.DUZENLEYEBILIR.GetValueOrDefault();
+                    barBtnSil.Enabled = item.SILEBILIR.GetValueOrDefault();
+                }
+            }
+        }
+        #endregion
+
+        #region Verileri Yenile
+        private void verileriYenile()
+        {
+            iplikListesiniGetir();
+        }
+        #endregion
+
+        #region Metotlar
+        private void yeniKayitAc()
+        {
+        }
+
+        private void formuTemizle()
+        {
+            errors.Clear();
+        }
+
+        private void formuKapat()
+        {
+            iplikListesiGridControl.Enabled = true;
+            txtNe.Enabled = false;
+            btnYeniKayit.Enabled = true;
+            btnGuncelle.Enabled = false;
+            btnKaydet.Enabled = false;
+            btnTemizleVazgec.Enabled = false;
+        }
+
+        #endregion
+
+        #region LİSTELEMELER
+        private void iplikListesiniGetir()
+        {
+           
+        }
+        #endregion
+
+        #region Var mı Kontrolleri
+        public int ayniKayitVarMi(string eklenecekOlan)
+        {
+            int kontrol = 0;
+
+            // Contains is a substring match. Any existing definition that includes the given text
+            // counts as a duplicate, not only an exact match.
+            List<TBL_IPLIK_TANIM> ayniKayitVarMi = db.TBL_IPLIK_TANIM.Where(a => a.IPLIK_TANIMI.Contains(eklenecekOlan)).ToList();
+
+            // Returns 1 when at least one match exists and 0 when none does.
+            if (ayniKayitVarMi.Count != 0)
+            {
+                kontrol = 1;
+            }
+            return kontrol;
+        }
+        #endregion
+
+        #region Butonlar
+        private void btnYeniKayit_Click(object sender, EventArgs e)
+        {
+            yeniKayitAc();
+            formuTemizle();
+        }
+
+        private void btnKaydet_Click(object sender, EventArgs e)
+        {
+            errors.Clear();
+            lblValidateMesaji.Text = "";
+        }
+
+        private void btnGuncelle_Click(object sender, EventArgs e)
+        {
+            errors.Clear();
+            lblValidateMesaji.Text = "";
+        }
+
+        private void btnTemizleVazgec_Click(object sender, EventArgs e)
+        {
+            formuTemizle();
+            // formuKapat re-enables the grid and resets the buttons to their browse state after
+            // the form is cleared.
+            formuKapat();
+            errors.Clear();
+            lblValidateMesaji.Text = "";
+        }
+        #endregion
+
+        #region Sil/Düzenle/Kopyala İşlemleri
+        private void barBtnSil_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            DialogResult dr = MessageBox.Show("Kaydı Silmek İstediğinizden Emin Misiniz?", "Dikkat Silme İşlemi", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+
+            if (dr == DialogResult.Yes)
+            {
+                // Any exception from Find, Remove or SaveChanges lands in the catch below, which
+                // always shows the child-records message.
+                try
+                {
+                    var iplik = db.TBL_IPLIK_TANIM.Find(secilenIplikID);
+                    db.TBL_IPLIK_TANIM.Remove(iplik);
+
+                    db.SaveChanges();
+                    // The list is reloaded after a successful delete so the removed row disappears
+                    // from the grid.
+                    iplikListesiniGetir();
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Bu İpliğe Ait Alt Kayıtlar Bulunmaktadır. Bu Nedenle Önce Alt Kayıtları Silmelisiniz.", "Silme İşlemi Başarısız!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+            }
+            else
+            {
+                MessageBox.Show("Silme İşlemi İptal Edildi", "İptal Edildi", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        private void barBtnDuzenle_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            yeniKayitAc();
+            // Edit updates the chosen record, so only Güncelle is enabled.
+            btnGuncelle.Enabled = true;
+            btnKaydet.Enabled = false;
+        }
+
+        private void barBtnKopyala_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            yeniKayitAc();
+            // Copy saves the loaded values as a new record, so Kaydet is enabled instead of
+            // Güncelle.
+            btnKaydet.Enabled = true;
+        }
+        #endregion
+
+        private void txtIplikTuru_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // These literals must match the txtIplikTuru items in the designer character for
+            // character. Any other text leaves the current field visibility unchanged.
+            if(txtIplikTuru.Text  == "Standart İplik")
+            {
+                // Standard yarn hides the textured-only fields and shows Şantuk and Ne.
+                lcItemDenye.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                lcItemFlament.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                lcItemPuntaCinsi.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                lcItemPuntaSayisi.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                lcItemHarmanCinsi.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                lcItemParlaklik.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                lcItemSantuk.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lcItemNe.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+
+            }
+            else if(txtIplikTuru.Text ==  "Textüre İplik")
+            {
+                // Textured yarn shows denier, filament, punta, blend and brightness fields, and
+                // hides Şantuk and Ne.
+                lcItemDenye.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lcItemFlament.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lcItemPuntaCinsi.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lcItemPuntaSayisi.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lcItemHarmanCinsi.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lcItemParlaklik.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                lcItemSantuk.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                lcItemNe.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            }
+        }
+
+        #region Seçilen Hangi İplik
+        private void iplikListesiGridView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            // Stores the focused row's ID. Delete looks the record up by this value, so the grid's
+            // focus decides which yarn gets removed.
+            secilenIplikID = Convert.ToInt32(iplikListesiGridView.GetFocusedRowCellValue(colID).ToString());
+
+            int[] selectedRowHandles = iplikListesiGridView.GetSelectedRows();
+
+            foreach (int rowHandle in selectedRowHandles)
+            {
+                // Negative handles are group or service rows. They carry no data cells, so they
+                // are skipped.
+                if (rowHandle < 0) continue;
+
+                txtNe.Text = iplikListesiGridView.GetFocusedRowCellValue("IP_DEGER_1").ToString();
+            }
+        }
+        #endregion
+
+        #region PopupMenu Ayarlama
+        private void iplikListesiGridView_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)
+        {
+            // Only a right-click on a data cell swaps in the copy/edit/delete menu. Headers,
+            // footers and the group panel keep the grid's own menu.
+            if (e.HitInfo.HitTest == GridHitTest.RowCell)
+            {
+                e.Allow = false;
+
+                if (secilenIplikID >= 0)
+                {
+                    popupMenu1.ShowPopup(iplikListesiGridControl.PointToScreen(e.Point));
+                }
+                else
+                {
+                    popupMenu1.HidePopup();
+                }
+            }
+        }
+        #endregion
+    }
+}
