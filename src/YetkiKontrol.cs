@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using ZalteNor.Properties;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace ZalteNor
 {
