@@ -49,6 +49,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             DevExpress.XtraLayout.RowDefinition rowDefinition27 = new DevExpress.XtraLayout.RowDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition28 = new DevExpress.XtraLayout.RowDefinition();
             DevExpress.XtraLayout.RowDefinition rowDefinition29 = new DevExpress.XtraLayout.RowDefinition();
+            DevExpress.XtraLayout.RowDefinition rowDefinition30 = new DevExpress.XtraLayout.RowDefinition();
+            DevExpress.XtraLayout.RowDefinition rowDefinition31 = new DevExpress.XtraLayout.RowDefinition();
+            DevExpress.XtraLayout.RowDefinition rowDefinition32 = new DevExpress.XtraLayout.RowDefinition();
             this.dataLayoutControl1 = new DevExpress.XtraDataLayout.DataLayoutControl();
             this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
@@ -87,6 +90,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.txtParlaklik = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtUretimMakinasi = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtPuntaCinsi = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txtSelraliaUretimiMi = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txtIthalMi = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txtYerliMi = new DevExpress.XtraEditors.ComboBoxEdit();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -117,6 +123,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.lcItemUrunTanimi = new DevExpress.XtraLayout.LayoutControlItem();
             this.lcItemPuntaSayisi = new DevExpress.XtraLayout.LayoutControlItem();
             this.lcItemHarmanCinsi = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcItemSelraliaUretimiMi = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcItemIthalMi = new DevExpress.XtraLayout.LayoutControlItem();
+            this.lcItemYerliMi = new DevExpress.XtraLayout.LayoutControlItem();
             this.iplikListesiGridControl = new DevExpress.XtraGrid.GridControl();
             this.iplikListesiGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colID = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -148,6 +157,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             ((System.ComponentModel.ISupportInitialize)(this.txtParlaklik.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtUretimMakinasi.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPuntaCinsi.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSelraliaUretimiMi.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtIthalMi.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtYerliMi.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).BeginInit();
@@ -178,6 +190,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             ((System.ComponentModel.ISupportInitialize)(this.lcItemUrunTanimi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcItemPuntaSayisi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcItemHarmanCinsi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcItemSelraliaUretimiMi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcItemIthalMi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcItemYerliMi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.iplikListesiGridControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.iplikListesiGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).BeginInit();
@@ -214,6 +229,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.dataLayoutControl1.Controls.Add(this.txtParlaklik);
             this.dataLayoutControl1.Controls.Add(this.txtUretimMakinasi);
             this.dataLayoutControl1.Controls.Add(this.txtPuntaCinsi);
+            this.dataLayoutControl1.Controls.Add(this.txtSelraliaUretimiMi);
+            this.dataLayoutControl1.Controls.Add(this.txtIthalMi);
+            this.dataLayoutControl1.Controls.Add(this.txtYerliMi);
             this.dataLayoutControl1.Dock = System.Windows.Forms.DockStyle.Left;
             this.dataLayoutControl1.Location = new System.Drawing.Point(0, 0);
             this.dataLayoutControl1.Name = "dataLayoutControl1";
@@ -472,7 +490,7 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.lblValidateMesaji.Appearance.Options.UseTextOptions = true;
             this.lblValidateMesaji.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
             this.lblValidateMesaji.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-            this.lblValidateMesaji.Location = new System.Drawing.Point(12, 748);
+            this.lblValidateMesaji.Location = new System.Drawing.Point(12, 820);
             this.lblValidateMesaji.MaximumSize = new System.Drawing.Size(334, 0);
             this.lblValidateMesaji.Name = "lblValidateMesaji";
             this.lblValidateMesaji.Size = new System.Drawing.Size(267, 1);
@@ -500,7 +518,7 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.btnTemizleVazgec.Enabled = false;
             this.btnTemizleVazgec.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
             this.btnTemizleVazgec.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnTemizleVazgec.ImageOptions.SvgImage")));
-            this.btnTemizleVazgec.Location = new System.Drawing.Point(12, 708);
+            this.btnTemizleVazgec.Location = new System.Drawing.Point(12, 780);
             this.btnTemizleVazgec.Name = "btnTemizleVazgec";
             this.btnTemizleVazgec.Size = new System.Drawing.Size(267, 36);
             this.btnTemizleVazgec.StyleController = this.dataLayoutControl1;
@@ -515,7 +533,7 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.btnGuncelle.Enabled = false;
             this.btnGuncelle.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
             this.btnGuncelle.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnGuncelle.ImageOptions.SvgImage")));
-            this.btnGuncelle.Location = new System.Drawing.Point(12, 668);
+            this.btnGuncelle.Location = new System.Drawing.Point(12, 740);
             this.btnGuncelle.Name = "btnGuncelle";
             this.btnGuncelle.Size = new System.Drawing.Size(267, 36);
             this.btnGuncelle.StyleController = this.dataLayoutControl1;
@@ -530,7 +548,7 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.btnKaydet.Enabled = false;
             this.btnKaydet.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
             this.btnKaydet.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnKaydet.ImageOptions.SvgImage")));
-            this.btnKaydet.Location = new System.Drawing.Point(12, 628);
+            this.btnKaydet.Location = new System.Drawing.Point(12, 700);
             this.btnKaydet.Name = "btnKaydet";
             this.btnKaydet.Size = new System.Drawing.Size(267, 36);
             this.btnKaydet.StyleController = this.dataLayoutControl1;
@@ -671,6 +689,51 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.txtPuntaCinsi.StyleController = this.dataLayoutControl1;
             this.txtPuntaCinsi.TabIndex = 358;
             // 
+            // txtSelraliaUretimiMi
+            // 
+            this.txtSelraliaUretimiMi.Location = new System.Drawing.Point(124, 628);
+            this.txtSelraliaUretimiMi.Name = "txtSelraliaUretimiMi";
+            this.txtSelraliaUretimiMi.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtSelraliaUretimiMi.Properties.Items.AddRange(new object[] {
+            "Evet",
+            "Hayır"});
+            this.txtSelraliaUretimiMi.Properties.NullText = "Değer Seçiniz";
+            this.txtSelraliaUretimiMi.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.txtSelraliaUretimiMi.Size = new System.Drawing.Size(155, 20);
+            this.txtSelraliaUretimiMi.StyleController = this.dataLayoutControl1;
+            this.txtSelraliaUretimiMi.TabIndex = 365;
+            // 
+            // txtIthalMi
+            // 
+            this.txtIthalMi.Location = new System.Drawing.Point(124, 652);
+            this.txtIthalMi.Name = "txtIthalMi";
+            this.txtIthalMi.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtIthalMi.Properties.Items.AddRange(new object[] {
+            "Evet",
+            "Hayır"});
+            this.txtIthalMi.Properties.NullText = "Değer Seçiniz";
+            this.txtIthalMi.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.txtIthalMi.Size = new System.Drawing.Size(155, 20);
+            this.txtIthalMi.StyleController = this.dataLayoutControl1;
+            this.txtIthalMi.TabIndex = 366;
+            // 
+            // txtYerliMi
+            // 
+            this.txtYerliMi.Location = new System.Drawing.Point(124, 676);
+            this.txtYerliMi.Name = "txtYerliMi";
+            this.txtYerliMi.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.txtYerliMi.Properties.Items.AddRange(new object[] {
+            "Evet",
+            "Hayır"});
+            this.txtYerliMi.Properties.NullText = "Değer Seçiniz";
+            this.txtYerliMi.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.txtYerliMi.Size = new System.Drawing.Size(155, 20);
+            this.txtYerliMi.StyleController = this.dataLayoutControl1;
+            this.txtYerliMi.TabIndex = 367;
+            // 
             // Root
             // 
             this.Root.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
@@ -703,7 +766,10 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.lcItemIplikFiyati,
             this.lcItemUrunTanimi,
             this.lcItemPuntaSayisi,
-            this.lcItemHarmanCinsi});
+            this.lcItemHarmanCinsi,
+            this.lcItemSelraliaUretimiMi,
+            this.lcItemIthalMi,
+            this.lcItemYerliMi});
             this.Root.LayoutMode = DevExpress.XtraLayout.Utils.LayoutMode.Table;
             this.Root.Name = "Root";
             columnDefinition1.SizeType = System.Windows.Forms.SizeType.Percent;
@@ -768,6 +834,12 @@ namespace ZalteNor.DokumaMamulMaliyet
             rowDefinition28.SizeType = System.Windows.Forms.SizeType.Absolute;
             rowDefinition29.Height = 100D;
             rowDefinition29.SizeType = System.Windows.Forms.SizeType.Percent;
+            rowDefinition30.Height = 24D;
+            rowDefinition30.SizeType = System.Windows.Forms.SizeType.Absolute;
+            rowDefinition31.Height = 24D;
+            rowDefinition31.SizeType = System.Windows.Forms.SizeType.Absolute;
+            rowDefinition32.Height = 24D;
+            rowDefinition32.SizeType = System.Windows.Forms.SizeType.Absolute;
             this.Root.OptionsTableLayoutGroup.RowDefinitions.AddRange(new DevExpress.XtraLayout.RowDefinition[] {
             rowDefinition1,
             rowDefinition2,
@@ -794,6 +866,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             rowDefinition23,
             rowDefinition24,
             rowDefinition25,
+            rowDefinition30,
+            rowDefinition31,
+            rowDefinition32,
             rowDefinition26,
             rowDefinition27,
             rowDefinition28,
@@ -813,9 +888,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             // layoutControlItem2
             // 
             this.layoutControlItem2.Control = this.btnKaydet;
-            this.layoutControlItem2.Location = new System.Drawing.Point(0, 616);
+            this.layoutControlItem2.Location = new System.Drawing.Point(0, 688);
             this.layoutControlItem2.Name = "layoutControlItem2";
-            this.layoutControlItem2.OptionsTableLayoutItem.RowIndex = 25;
+            this.layoutControlItem2.OptionsTableLayoutItem.RowIndex = 28;
             this.layoutControlItem2.Size = new System.Drawing.Size(271, 40);
             this.layoutControlItem2.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem2.TextVisible = false;
@@ -823,9 +898,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             // layoutControlItem3
             // 
             this.layoutControlItem3.Control = this.btnGuncelle;
-            this.layoutControlItem3.Location = new System.Drawing.Point(0, 656);
+            this.layoutControlItem3.Location = new System.Drawing.Point(0, 728);
             this.layoutControlItem3.Name = "layoutControlItem3";
-            this.layoutControlItem3.OptionsTableLayoutItem.RowIndex = 26;
+            this.layoutControlItem3.OptionsTableLayoutItem.RowIndex = 29;
             this.layoutControlItem3.Size = new System.Drawing.Size(271, 40);
             this.layoutControlItem3.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem3.TextVisible = false;
@@ -833,9 +908,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             // layoutControlItem4
             // 
             this.layoutControlItem4.Control = this.btnTemizleVazgec;
-            this.layoutControlItem4.Location = new System.Drawing.Point(0, 696);
+            this.layoutControlItem4.Location = new System.Drawing.Point(0, 768);
             this.layoutControlItem4.Name = "layoutControlItem4";
-            this.layoutControlItem4.OptionsTableLayoutItem.RowIndex = 27;
+            this.layoutControlItem4.OptionsTableLayoutItem.RowIndex = 30;
             this.layoutControlItem4.Size = new System.Drawing.Size(271, 40);
             this.layoutControlItem4.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem4.TextVisible = false;
@@ -843,9 +918,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             // layoutControlItem18
             // 
             this.layoutControlItem18.Control = this.lblValidateMesaji;
-            this.layoutControlItem18.Location = new System.Drawing.Point(0, 736);
+            this.layoutControlItem18.Location = new System.Drawing.Point(0, 808);
             this.layoutControlItem18.Name = "layoutControlItem18";
-            this.layoutControlItem18.OptionsTableLayoutItem.RowIndex = 28;
+            this.layoutControlItem18.OptionsTableLayoutItem.RowIndex = 31;
             this.layoutControlItem18.Size = new System.Drawing.Size(271, 67);
             this.layoutControlItem18.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem18.TextVisible = false;
@@ -1210,6 +1285,48 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.lcItemHarmanCinsi.Text = "Harman Cinsi";
             this.lcItemHarmanCinsi.TextSize = new System.Drawing.Size(109, 13);
             // 
+            // lcItemSelraliaUretimiMi
+            // 
+            this.lcItemSelraliaUretimiMi.AppearanceItemCaption.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lcItemSelraliaUretimiMi.AppearanceItemCaption.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Question;
+            this.lcItemSelraliaUretimiMi.AppearanceItemCaption.Options.UseFont = true;
+            this.lcItemSelraliaUretimiMi.AppearanceItemCaption.Options.UseForeColor = true;
+            this.lcItemSelraliaUretimiMi.Control = this.txtSelraliaUretimiMi;
+            this.lcItemSelraliaUretimiMi.Location = new System.Drawing.Point(0, 616);
+            this.lcItemSelraliaUretimiMi.Name = "lcItemSelraliaUretimiMi";
+            this.lcItemSelraliaUretimiMi.OptionsTableLayoutItem.RowIndex = 25;
+            this.lcItemSelraliaUretimiMi.Size = new System.Drawing.Size(271, 24);
+            this.lcItemSelraliaUretimiMi.Text = "Selralia Üretimi Mi";
+            this.lcItemSelraliaUretimiMi.TextSize = new System.Drawing.Size(109, 13);
+            // 
+            // lcItemIthalMi
+            // 
+            this.lcItemIthalMi.AppearanceItemCaption.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lcItemIthalMi.AppearanceItemCaption.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Question;
+            this.lcItemIthalMi.AppearanceItemCaption.Options.UseFont = true;
+            this.lcItemIthalMi.AppearanceItemCaption.Options.UseForeColor = true;
+            this.lcItemIthalMi.Control = this.txtIthalMi;
+            this.lcItemIthalMi.Location = new System.Drawing.Point(0, 640);
+            this.lcItemIthalMi.Name = "lcItemIthalMi";
+            this.lcItemIthalMi.OptionsTableLayoutItem.RowIndex = 26;
+            this.lcItemIthalMi.Size = new System.Drawing.Size(271, 24);
+            this.lcItemIthalMi.Text = "İthal Mı";
+            this.lcItemIthalMi.TextSize = new System.Drawing.Size(109, 13);
+            // 
+            // lcItemYerliMi
+            // 
+            this.lcItemYerliMi.AppearanceItemCaption.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Bold);
+            this.lcItemYerliMi.AppearanceItemCaption.ForeColor = DevExpress.LookAndFeel.DXSkinColors.ForeColors.Question;
+            this.lcItemYerliMi.AppearanceItemCaption.Options.UseFont = true;
+            this.lcItemYerliMi.AppearanceItemCaption.Options.UseForeColor = true;
+            this.lcItemYerliMi.Control = this.txtYerliMi;
+            this.lcItemYerliMi.Location = new System.Drawing.Point(0, 664);
+            this.lcItemYerliMi.Name = "lcItemYerliMi";
+            this.lcItemYerliMi.OptionsTableLayoutItem.RowIndex = 27;
+            this.lcItemYerliMi.Size = new System.Drawing.Size(271, 24);
+            this.lcItemYerliMi.Text = "Yerli Mi";
+            this.lcItemYerliMi.TextSize = new System.Drawing.Size(109, 13);
+            // 
             // iplikListesiGridControl
             // 
             this.iplikListesiGridControl.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
@@ -1337,6 +1454,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             ((System.ComponentModel.ISupportInitialize)(this.txtParlaklik.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtUretimMakinasi.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtPuntaCinsi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSelraliaUretimiMi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtIthalMi.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtYerliMi.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlItem2)).EndInit();
@@ -1367,6 +1487,9 @@ namespace ZalteNor.DokumaMamulMaliyet
             ((System.ComponentModel.ISupportInitialize)(this.lcItemUrunTanimi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcItemPuntaSayisi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.lcItemHarmanCinsi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcItemSelraliaUretimiMi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcItemIthalMi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lcItemYerliMi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.iplikListesiGridControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.iplikListesiGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupMenu1)).EndInit();
@@ -1449,5 +1572,11 @@ namespace ZalteNor.DokumaMamulMaliyet
         private DevExpress.XtraLayout.LayoutControlItem lcItemPuntaSayisi;
         private DevExpress.XtraEditors.TextEdit textEdit1;
         private DevExpress.XtraLayout.LayoutControlItem lcItemHarmanCinsi;
+        private DevExpress.XtraEditors.ComboBoxEdit txtSelraliaUretimiMi;
+        private DevExpress.XtraEditors.ComboBoxEdit txtIthalMi;
+        private DevExpress.XtraEditors.ComboBoxEdit txtYerliMi;
+        private DevExpress.XtraLayout.LayoutControlItem lcItemSelraliaUretimiMi;
+        private DevExpress.XtraLayout.LayoutControlItem lcItemIthalMi;
+        private DevExpress.XtraLayout.LayoutControlItem lcItemYerliMi;
     }
 }

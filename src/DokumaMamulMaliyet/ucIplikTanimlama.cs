@@ -1,9 +1,12 @@
 using ZalteNor.Model;
+using ZalteNor.Validators;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using FluentValidation.Results;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -92,6 +95,68 @@ namespace ZalteNor.DokumaMamulMaliyet
         #region Metotlar
         private void yeniKayitAc()
         {
+            // The grid is disabled while a record is entered, so a focus change cannot overwrite
+            // txtNe; formuKapat undoes all of this.
+            iplikListesiGridControl.Enabled = false;
+            txtNe.Enabled = true;
+            btnYeniKayit.Enabled = false;
+            btnKaydet.Enabled = true;
+            btnGuncelle.Enabled = false;
+            btnTemizleVazgec.Enabled = true;
+            txtNe.Focus();
+        }
+
+        /// <summary>
+        /// Builds a yarn from the editors. The values in txtNe are written with '+' between them
+        /// ("30+32"): the first five fill IP_DEGER_1..5, ORT_NE is their average and ORT_NM is
+        /// ORT_NE × nMSabiti. Returns null, with the first message in lblValidateMesaji, when the
+        /// validator fails or another definition holds the name (a name kept unchanged on update
+        /// is not checked).
+        /// </summary>
+        private TBL_IPLIK_TANIM iplikOlustur(string eskiTanim)
+        {
+            decimal?[] degerler = txtNe.Text.Split(new[] { '+' }, StringSplitOptions.RemoveEmptyEntries).Select(a => (decimal?)decimal.Parse(a, CultureInfo.InvariantCulture)).ToArray();
+            sonuc = degerler.Sum().GetValueOrDefault();
+            bolmeSayisi = degerler.Length;
+            ortNE = bolmeSayisi == 0 ? 0 : sonuc / bolmeSayisi;
+            decimal.TryParse(txtElastanCekimi.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out lycraCekimi);
+            decimal fiyat;
+            decimal.TryParse(txtIplikFiyati.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out fiyat);
+            degerler = degerler.Concat(new decimal?[5]).ToArray();
+
+            TBL_IPLIK_TANIM iplik = new TBL_IPLIK_TANIM()
+            {
+                IP_DEGER_1 = degerler[0].GetValueOrDefault(),
+                IP_DEGER_2 = degerler[1],
+                IP_DEGER_3 = degerler[2],
+                IP_DEGER_4 = degerler[3],
+                IP_DEGER_5 = degerler[4],
+                ORT_NE = ortNE,
+                ORT_NM = ortNE * nMSabiti,
+                LYCRA_CEKIMI = lycraCekimi,
+                SELRALIA_URETIMI_MI = txtSelraliaUretimiMi.Text,
+                ITHAL_MI = txtIthalMi.Text,
+                YERLI_MI = txtYerliMi.Text,
+                IPLIK_TANIMI = txtIplikTanimi.Text,
+                KDVDAHIL_FIYAT = fiyat
+            };
+
+            ValidationResult results = new IplikTanimFormValidator().Validate(iplik);
+            foreach (ValidationFailure item in results.Errors)
+            {
+                errors.Add(item.ErrorMessage);
+            }
+            if (errors.Count == 0 && iplik.IPLIK_TANIMI != eskiTanim && ayniKayitVarMi(iplik.IPLIK_TANIMI) == 1)
+            {
+                errors.Add("Lütfen Farklı Bir İplik Tanımı Giriniz. Mükerrer Kayıt Yapılamaz!");
+            }
+            if (errors.Count == 0)
+            {
+                return iplik;
+            }
+            lblValidateMesaji.ForeColor = System.Drawing.Color.Tomato;
+            lblValidateMesaji.Text = errors[0];
+            return null;
         }
 
         private void formuTemizle()
@@ -114,7 +179,8 @@ namespace ZalteNor.DokumaMamulMaliyet
         #region LİSTELEMELER
         private void iplikListesiniGetir()
         {
-           
+            // Newest first; the entity's own property names are the grid's field names.
+            iplikListesiGridControl.DataSource = db.TBL_IPLIK_TANIM.OrderByDescending(a => a.ID).ToList();
         }
         #endregion
 
@@ -147,12 +213,36 @@ namespace ZalteNor.DokumaMamulMaliyet
         {
             errors.Clear();
             lblValidateMesaji.Text = "";
+            TBL_IPLIK_TANIM kaydet = iplikOlustur(null);
+            if (kaydet != null)
+            {
+                db.TBL_IPLIK_TANIM.Add(kaydet);
+                db.SaveChanges();
+                lblValidateMesaji.ForeColor = System.Drawing.Color.Green;
+                lblValidateMesaji.Text = "İplik Tanımı Başarıyla Kaydedildi.";
+                iplikListesiniGetir();
+                formuKapat();
+            }
         }
 
         private void btnGuncelle_Click(object sender, EventArgs e)
         {
             errors.Clear();
             lblValidateMesaji.Text = "";
+            TBL_IPLIK_TANIM guncellenecek = db.TBL_IPLIK_TANIM.Find(secilenIplikID);
+            TBL_IPLIK_TANIM kaydet = iplikOlustur(guncellenecek.IPLIK_TANIMI);
+            if (kaydet != null)
+            {
+                // The tracked record takes the new values only once they are valid, so a refused
+                // update leaves nothing pending in the shared context.
+                kaydet.ID = guncellenecek.ID;
+                db.Entry(guncellenecek).CurrentValues.SetValues(kaydet);
+                db.SaveChanges();
+                lblValidateMesaji.ForeColor = System.Drawing.Color.Green;
+                lblValidateMesaji.Text = "İplik Tanımı Başarıyla Güncellendi.";
+                iplikListesiniGetir();
+                formuKapat();
+            }
         }
 
         private void btnTemizleVazgec_Click(object sender, EventArgs e)
@@ -249,8 +339,8 @@ namespace ZalteNor.DokumaMamulMaliyet
         private void iplikListesiGridView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             // Stores the focused row's ID. Delete looks the record up by this value, so the grid's
-            // focus decides which yarn gets removed.
-            secilenIplikID = Convert.ToInt32(iplikListesiGridView.GetFocusedRowCellValue(colID).ToString());
+            // focus decides which yarn gets removed. With no row left the value is null and the ID 0.
+            secilenIplikID = Convert.ToInt32(iplikListesiGridView.GetFocusedRowCellValue(colID));
 
             int[] selectedRowHandles = iplikListesiGridView.GetSelectedRows();
 

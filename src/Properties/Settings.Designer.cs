@@ -46,5 +46,15 @@ namespace ZalteNor.Properties {
                 return ((string)(this["OsoftConnectionString"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Dsn=SOLVERO;uid=solvero;pwd=solvero")]
+        public string SolveroConnectionString {
+            get {
+                return ((string)(this["SolveroConnectionString"]));
+            }
+        }
     }
 }

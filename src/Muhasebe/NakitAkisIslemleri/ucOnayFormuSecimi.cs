@@ -1,5 +1,4 @@
 using ZalteNor.Model;
-using ZalteNor.Muhasebe.Islemler;
 using ZalteNor.Muhasebe.NakitAkisIslemleri.Raporlar;
 using System;
 using System.Data;

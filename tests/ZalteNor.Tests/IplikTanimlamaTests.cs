@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using Xunit;
+using ZalteNor.DokumaMamulMaliyet;
+using ZalteNor.Model;
+
+namespace ZalteNor.Tests
+{
+    [Collection("UI")]
+    public class IplikTanimlamaTests : IDisposable
+    {
+        readonly List<TBL_ROLYETKILERI> eskiYetkiler = YetkiKontrol.yetkiliMenuler;
+        readonly Form form = new Form { Width = 1320, Height = 900 };
+        readonly ucIplikTanimlama ekran;
+
+        public IplikTanimlamaTests()
+        {
+            YetkiKontrol.yetkiliMenuler = new List<TBL_ROLYETKILERI> { new TBL_ROLYETKILERI { FORM_ADI = "İplik Tanımlama", EKLEYEBILIR = true, DUZENLEYEBILIR = true, SILEBILIR = true } };
+            ekran = new ucIplikTanimlama { Dock = DockStyle.Fill };
+            form.Controls.Add(ekran);
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            YetkiKontrol.yetkiliMenuler = eskiYetkiler;
+        }
+
+        T Alan<T>(string ad) => (T)typeof(ucIplikTanimlama).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ekran);
+        void Tikla(string olay) => typeof(ucIplikTanimlama).GetMethod(olay, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ekran, new object[] { null, null });
+        string Mesaj => Alan<LabelControl>("lblValidateMesaji").Text;
+        static string YeniAd() => "Test İpliği " + Guid.NewGuid().ToString("N");
+
+        static TBL_IPLIK_TANIM Oku(string tanim)
+        {
+            using (var db = new DboNumuneTakipEntities())
+                return db.TBL_IPLIK_TANIM.SingleOrDefault(a => a.IPLIK_TANIMI == tanim);
+        }
+
+        void IplikKaydet(string tanim, string ne, string bizimUretim = "Evet")
+        {
+            Alan<SimpleButton>("btnYeniKayit").PerformClick();
+            Alan<TextEdit>("txtNe").Text = ne;
+            Alan<TextEdit>("txtIplikTanimi").Text = tanim;
+            Alan<TextEdit>("txtIplikFiyati").Text = "12.5";
+            Alan<ComboBoxEdit>("txtElastanCekimi").Text = "3.2";
+            Alan<ComboBoxEdit>("txtSelraliaUretimiMi").Text = bizimUretim;
+            Alan<ComboBoxEdit>("txtIthalMi").Text = "Hayır";
+            Alan<ComboBoxEdit>("txtYerliMi").Text = "Evet";
+            Alan<SimpleButton>("btnKaydet").PerformClick();
+        }
+
+        [Fact]
+        public void Kaydet_degerlerin_ortalamasini_ve_Nm_yi_yazar_listenin_basina_koyar()
+        {
+            string tanim = YeniAd();
+            IplikKaydet(tanim, "30+31+35");
+
+            var iplik = Oku(tanim);
+            Assert.Equal(new decimal?[] { 30, 31, 35, null, null }, new[] { iplik.IP_DEGER_1, iplik.IP_DEGER_2, iplik.IP_DEGER_3, iplik.IP_DEGER_4, iplik.IP_DEGER_5 });
+            Assert.Equal(32m, iplik.ORT_NE);
+            Assert.Equal(54.176m, iplik.ORT_NM);
+            Assert.Equal(new object[] { 3.2m, 12.5m, "Evet", "Hayır", "Evet" }, new object[] { iplik.LYCRA_CEKIMI, iplik.KDVDAHIL_FIYAT, iplik.SELRALIA_URETIMI_MI, iplik.ITHAL_MI, iplik.YERLI_MI });
+            Assert.Equal("İplik Tanımı Başarıyla Kaydedildi.", Mesaj);
+            Assert.Equal(iplik.ID, ((List<TBL_IPLIK_TANIM>)Alan<GridControl>("iplikListesiGridControl").DataSource)[0].ID);
+            Assert.True(Alan<GridControl>("iplikListesiGridControl").Enabled);
+        }
+
+        [Fact]
+        public void Duzenle_sonra_Guncelle_odaktaki_ipligi_tek_degerle_gunceller()
+        {
+            string tanim = YeniAd();
+            IplikKaydet(tanim, "30+32");
+            int id = Oku(tanim).ID;
+
+            Alan<GridView>("iplikListesiGridView").FocusedRowHandle = 0;
+            Tikla("barBtnDuzenle_ItemClick");
+            Alan<TextEdit>("txtNe").Text = "40";
+            Alan<TextEdit>("txtIplikFiyati").Text = "15";
+            Alan<SimpleButton>("btnGuncelle").PerformClick();
+
+            var iplik = Oku(tanim);
+            Assert.Equal(id, iplik.ID);
+            Assert.Equal(new decimal?[] { 40, null }, new[] { iplik.IP_DEGER_1, iplik.IP_DEGER_2 });
+            Assert.Equal(40m, iplik.ORT_NE);
+            Assert.Equal(67.72m, iplik.ORT_NM);
+            Assert.Equal(15m, iplik.KDVDAHIL_FIYAT);
+            Assert.Equal("İplik Tanımı Başarıyla Güncellendi.", Mesaj);
+        }
+
+        [Fact]
+        public void Ayni_tanim_ikinci_kez_kaydedilmez()
+        {
+            string tanim = YeniAd();
+            IplikKaydet(tanim, "30+32");
+            IplikKaydet(tanim, "20+22");
+
+            Assert.Equal("Lütfen Farklı Bir İplik Tanımı Giriniz. Mükerrer Kayıt Yapılamaz!", Mesaj);
+            using (var db = new DboNumuneTakipEntities())
+                Assert.Equal(1, db.TBL_IPLIK_TANIM.Count(a => a.IPLIK_TANIMI == tanim));
+        }
+
+        [Fact]
+        public void Uretim_secilmeden_kaydedilmez_ilk_mesaj_kirmizi()
+        {
+            string tanim = YeniAd();
+            IplikKaydet(tanim, "30+32", "");
+
+            Assert.Equal("Üretimin Bize Ait Olup Olmadığını Seçmelisiniz!", Mesaj);
+            Assert.Equal(System.Drawing.Color.Tomato, Alan<LabelControl>("lblValidateMesaji").ForeColor);
+            Assert.Null(Oku(tanim));
+        }
+
+        [Fact]
+        public void Iplik_turu_kendi_alanlarini_gosterir()
+        {
+            var tur = Alan<ComboBoxEdit>("txtIplikTuru");
+            tur.Text = "Textüre İplik";
+            Assert.Equal(LayoutVisibility.Always, Alan<LayoutControlItem>("lcItemDenye").Visibility);
+            Assert.Equal(LayoutVisibility.Never, Alan<LayoutControlItem>("lcItemNe").Visibility);
+
+            tur.Text = "Standart İplik";
+            Assert.Equal(LayoutVisibility.Never, Alan<LayoutControlItem>("lcItemDenye").Visibility);
+            Assert.Equal(LayoutVisibility.Always, Alan<LayoutControlItem>("lcItemNe").Visibility);
+        }
+
+        [Fact]
+        public void Sil_onaylaninca_siler_vazgecilince_birakir()
+        {
+            string tanim = YeniAd();
+            IplikKaydet(tanim, "30+32");
+            Alan<GridView>("iplikListesiGridView").FocusedRowHandle = 0;
+
+            using (var m = MesajKutusu.Yanitla(DialogResult.No, DialogResult.OK))
+            {
+                Tikla("barBtnSil_ItemClick");
+                Assert.Equal("Silme İşlemi İptal Edildi", m.Mesajlar.Last());
+            }
+            Assert.NotNull(Oku(tanim));
+
+            using (var m = MesajKutusu.Yanitla(DialogResult.Yes))
+            {
+                Tikla("barBtnSil_ItemClick");
+                Assert.Single(m.Mesajlar);
+            }
+            Assert.Null(Oku(tanim));
+            Assert.DoesNotContain(tanim, ((List<TBL_IPLIK_TANIM>)Alan<GridControl>("iplikListesiGridControl").DataSource).Select(a => a.IPLIK_TANIMI));
+        }
+    }
+}
