@@ -237,7 +237,7 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[0].Visible = false;
                             popupMenu1.ItemLinks[1].Visible = false;
                             popupMenu1.ItemLinks[2].Visible = true;
-                            popupMenu1.ItemLinks[3].Visible = true;
+                            popupMenu1.ItemLinks[3].Visible = false;
                             popupMenu1.ItemLinks[4].Visible = false;
                             popupMenu1.ItemLinks[5].Visible = false;
                             popupMenu1.ItemLinks[6].Visible = false;
@@ -251,7 +251,7 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[1].Visible = false;
                             popupMenu1.ItemLinks[2].Visible = true;
                             popupMenu1.ItemLinks[3].Visible = true;
-                            popupMenu1.ItemLinks[4].Visible = true;
+                            popupMenu1.ItemLinks[4].Visible = false;
                             popupMenu1.ItemLinks[5].Visible = false;
                             popupMenu1.ItemLinks[6].Visible = false;
                             popupMenu1.ItemLinks[7].Visible = false;
@@ -263,7 +263,7 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[0].Visible = false;
                             popupMenu1.ItemLinks[1].Visible = false;
                             popupMenu1.ItemLinks[2].Visible = true;
-                            popupMenu1.ItemLinks[3].Visible = true;
+                            popupMenu1.ItemLinks[3].Visible = false;
                             popupMenu1.ItemLinks[4].Visible = false;
                             popupMenu1.ItemLinks[5].Visible = false;
                             popupMenu1.ItemLinks[6].Visible = false;
@@ -277,7 +277,7 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[1].Visible = false;
                             popupMenu1.ItemLinks[2].Visible = true;
                             popupMenu1.ItemLinks[3].Visible = true;
-                            popupMenu1.ItemLinks[4].Visible = true;
+                            popupMenu1.ItemLinks[4].Visible = false;
                             popupMenu1.ItemLinks[5].Visible = false;
                             popupMenu1.ItemLinks[6].Visible = false;
                             popupMenu1.ItemLinks[7].Visible = false;
@@ -290,8 +290,8 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[1].Visible = false;
                             popupMenu1.ItemLinks[2].Visible = false;
                             popupMenu1.ItemLinks[3].Visible = false;
-                            popupMenu1.ItemLinks[4].Visible = false;
-                            popupMenu1.ItemLinks[5].Visible = true;
+                            popupMenu1.ItemLinks[4].Visible = true;
+                            popupMenu1.ItemLinks[5].Visible = false;
                             popupMenu1.ItemLinks[6].Visible = false;
                             popupMenu1.ItemLinks[7].Visible = false;
                             popupMenu1.ItemLinks[8].Visible = false;
@@ -304,8 +304,8 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[2].Visible = false;
                             popupMenu1.ItemLinks[3].Visible = false;
                             popupMenu1.ItemLinks[4].Visible = false;
-                            popupMenu1.ItemLinks[5].Visible = false;
-                            popupMenu1.ItemLinks[6].Visible = true;
+                            popupMenu1.ItemLinks[5].Visible = true;
+                            popupMenu1.ItemLinks[6].Visible = false;
                             popupMenu1.ItemLinks[7].Visible = false;
                             popupMenu1.ItemLinks[8].Visible = false;
                             popupMenu1.ItemLinks[9].Visible = false;
@@ -318,8 +318,8 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[3].Visible = false;
                             popupMenu1.ItemLinks[4].Visible = false;
                             popupMenu1.ItemLinks[5].Visible = false;
-                            popupMenu1.ItemLinks[6].Visible = false;
-                            popupMenu1.ItemLinks[7].Visible = true;
+                            popupMenu1.ItemLinks[6].Visible = true;
+                            popupMenu1.ItemLinks[7].Visible = false;
                             popupMenu1.ItemLinks[8].Visible = false;
                             popupMenu1.ItemLinks[9].Visible = false;
                             popupMenu1.ItemLinks[10].Visible = false;
@@ -332,8 +332,8 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[4].Visible = false;
                             popupMenu1.ItemLinks[5].Visible = false;
                             popupMenu1.ItemLinks[6].Visible = false;
-                            popupMenu1.ItemLinks[7].Visible = false;
-                            popupMenu1.ItemLinks[8].Visible = true;
+                            popupMenu1.ItemLinks[7].Visible = true;
+                            popupMenu1.ItemLinks[8].Visible = false;
                             popupMenu1.ItemLinks[9].Visible = false;
                             popupMenu1.ItemLinks[10].Visible = false;
                             break;
@@ -346,8 +346,8 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[5].Visible = false;
                             popupMenu1.ItemLinks[6].Visible = false;
                             popupMenu1.ItemLinks[7].Visible = false;
-                            popupMenu1.ItemLinks[8].Visible = false;
-                            popupMenu1.ItemLinks[9].Visible = true;
+                            popupMenu1.ItemLinks[8].Visible = true;
+                            popupMenu1.ItemLinks[9].Visible = false;
                             popupMenu1.ItemLinks[10].Visible = false;
                             break;
                         case "KADE":
@@ -360,8 +360,8 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[6].Visible = false;
                             popupMenu1.ItemLinks[7].Visible = false;
                             popupMenu1.ItemLinks[8].Visible = false;
-                            popupMenu1.ItemLinks[9].Visible = false;
-                            popupMenu1.ItemLinks[10].Visible = true;
+                            popupMenu1.ItemLinks[9].Visible = true;
+                            popupMenu1.ItemLinks[10].Visible = false;
                             break;
                         case "SANFOR":
                             popupMenu1.ItemLinks[0].Visible = false;
@@ -374,7 +374,7 @@ namespace ZalteNor
                             popupMenu1.ItemLinks[7].Visible = false;
                             popupMenu1.ItemLinks[8].Visible = false;
                             popupMenu1.ItemLinks[9].Visible = false;
-                            popupMenu1.ItemLinks[10].Visible = false;
+                            popupMenu1.ItemLinks[10].Visible = true;
                             break;
 
                         // Unmatched names change no visibility, so the menu keeps whatever links

@@ -135,7 +135,7 @@ namespace ZalteNor
             if (txtKullaniciAdi.Text == "" || txtSifre.Text == "" || lookUpRol.EditValue == null)
             {
                 lblValidateMesaji.ForeColor = Color.Tomato;
-                lblValidateMesaji.Text = "Kullanıcı Adı, Şifre ve Rol Boş Geçilemez. İşlem Başarısız";
+                lblValidateMesaji.Text = "Kullanıcı Adı, Şifre ve Rol Boş Geçilemez.";
                 return true;
             }
             return false;

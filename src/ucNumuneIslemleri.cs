@@ -349,7 +349,7 @@ namespace ZalteNor
                     TxtFinish.Text = gridView1.GetRowCellValue(rowHandle, "FINISH").ToString();
                     TxtAciklama.Text = gridView1.GetRowCellValue(rowHandle, "ACIKLAMA").ToString();
                     TxtSonDurum.Text = gridView1.GetRowCellValue(rowHandle, "SONDURUM").ToString();
-                    dtpTarih.Text = gridView1.GetRowCellValue(rowHandle, "TARIH").ToString();
+                    dtpTarih.Value = (DateTime)gridView1.GetRowCellValue(rowHandle, "TARIH");
                     txtDosyaYeri.Text = gridView1.GetRowCellValue(rowHandle, "DOSYAYERI").ToString();
                     // The photo is taken from the focused row rather than rowHandle. A null photo
                     // stops the loop, and the previous image stays in the picture box.
@@ -443,6 +443,8 @@ namespace ZalteNor
                 catch (Exception)
                 {
                     MessageBox.Show("Bu Numuneye Ait Alt Kayıtlar Bulunmaktadır. Bu Nedenle Önce Alt Kayıtları Silmelisiniz.", "Silme İşlemi Başarısız!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    // The refused delete stays pending in the context, so a fresh context drops it.
+                    db = new DboNumuneTakipEntities();
 
                 }
                 numuneListesi();

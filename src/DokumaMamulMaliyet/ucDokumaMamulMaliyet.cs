@@ -76,7 +76,7 @@ namespace ZalteNor.DokumaMamulMaliyet
                 || !decimal.TryParse(txtLacKahFark.Text, out decimal lacKahFark))
             {
                 lblValidateMesaji.ForeColor = Color.Tomato;
-                lblValidateMesaji.Text = "Maliyet Sabitleri Sayı Olmalıdır. İşlem Başarısız";
+                lblValidateMesaji.Text = "Sabitler Sayı Olmalıdır. İşlem Başarısız";
                 return;
             }
             sabitler.CIFT_KAT = ciftKat;

@@ -32,7 +32,7 @@ namespace ZalteNor.DokumaMamulMaliyet
             if (!decimal.TryParse(txtDeger.Text, out decimal deger) || deger <= 0)
             {
                 lblValidateMesaji.ForeColor = Color.Tomato;
-                lblValidateMesaji.Text = "Sıfırdan Büyük Sayısal Bir Değer Giriniz. İşlem Başarısız";
+                lblValidateMesaji.Text = "Sıfırdan Büyük Bir Sayı Giriniz.";
                 return;
             }
 

@@ -129,6 +129,10 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.iplikListesiGridControl = new DevExpress.XtraGrid.GridControl();
             this.iplikListesiGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colID = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colIPLIK_TANIMI = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colORT_NE = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colORT_NM = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colKDVDAHIL_FIYAT = new DevExpress.XtraGrid.Columns.GridColumn();
             this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.dataLayoutControl1)).BeginInit();
             this.dataLayoutControl1.SuspendLayout();
@@ -1296,7 +1300,7 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.lcItemSelraliaUretimiMi.Name = "lcItemSelraliaUretimiMi";
             this.lcItemSelraliaUretimiMi.OptionsTableLayoutItem.RowIndex = 25;
             this.lcItemSelraliaUretimiMi.Size = new System.Drawing.Size(271, 24);
-            this.lcItemSelraliaUretimiMi.Text = "Selralia Üretimi Mi";
+            this.lcItemSelraliaUretimiMi.Text = "Kendi Üretimimiz";
             this.lcItemSelraliaUretimiMi.TextSize = new System.Drawing.Size(109, 13);
             // 
             // lcItemIthalMi
@@ -1357,7 +1361,11 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.iplikListesiGridView.Appearance.ViewCaption.Options.UseFont = true;
             this.iplikListesiGridView.Appearance.ViewCaption.Options.UseForeColor = true;
             this.iplikListesiGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colID});
+            this.colID,
+            this.colIPLIK_TANIMI,
+            this.colORT_NE,
+            this.colORT_NM,
+            this.colKDVDAHIL_FIYAT});
             this.iplikListesiGridView.GridControl = this.iplikListesiGridControl;
             this.iplikListesiGridView.GroupPanelText = "Gruplamak İçin Kolonları Tutup Bu Alana Sürükleyebilirsiniz.";
             this.iplikListesiGridView.HorzScrollVisibility = DevExpress.XtraGrid.Views.Base.ScrollVisibility.Always;
@@ -1402,6 +1410,40 @@ namespace ZalteNor.DokumaMamulMaliyet
             this.colID.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.colID.FieldName = "ID";
             this.colID.Name = "colID";
+            this.colID.Visible = true;
+            this.colID.VisibleIndex = 0;
+            // 
+            // colIPLIK_TANIMI
+            // 
+            this.colIPLIK_TANIMI.Caption = "İplik Tanımı";
+            this.colIPLIK_TANIMI.FieldName = "IPLIK_TANIMI";
+            this.colIPLIK_TANIMI.Name = "colIPLIK_TANIMI";
+            this.colIPLIK_TANIMI.Visible = true;
+            this.colIPLIK_TANIMI.VisibleIndex = 1;
+            // 
+            // colORT_NE
+            // 
+            this.colORT_NE.Caption = "Ortalama Ne";
+            this.colORT_NE.FieldName = "ORT_NE";
+            this.colORT_NE.Name = "colORT_NE";
+            this.colORT_NE.Visible = true;
+            this.colORT_NE.VisibleIndex = 2;
+            // 
+            // colORT_NM
+            // 
+            this.colORT_NM.Caption = "Ortalama Nm";
+            this.colORT_NM.FieldName = "ORT_NM";
+            this.colORT_NM.Name = "colORT_NM";
+            this.colORT_NM.Visible = true;
+            this.colORT_NM.VisibleIndex = 3;
+            // 
+            // colKDVDAHIL_FIYAT
+            // 
+            this.colKDVDAHIL_FIYAT.Caption = "KDV Dahil Fiyat";
+            this.colKDVDAHIL_FIYAT.FieldName = "KDVDAHIL_FIYAT";
+            this.colKDVDAHIL_FIYAT.Name = "colKDVDAHIL_FIYAT";
+            this.colKDVDAHIL_FIYAT.Visible = true;
+            this.colKDVDAHIL_FIYAT.VisibleIndex = 4;
             // 
             // popupMenu1
             // 
@@ -1516,6 +1558,10 @@ namespace ZalteNor.DokumaMamulMaliyet
         private DevExpress.XtraGrid.GridControl iplikListesiGridControl;
         private DevExpress.XtraGrid.Views.Grid.GridView iplikListesiGridView;
         private DevExpress.XtraGrid.Columns.GridColumn colID;
+        private DevExpress.XtraGrid.Columns.GridColumn colIPLIK_TANIMI;
+        private DevExpress.XtraGrid.Columns.GridColumn colORT_NE;
+        private DevExpress.XtraGrid.Columns.GridColumn colORT_NM;
+        private DevExpress.XtraGrid.Columns.GridColumn colKDVDAHIL_FIYAT;
         private DevExpress.XtraBars.PopupMenu popupMenu1;
         private DevExpress.XtraBars.BarButtonItem barBtnKopyala;
         private DevExpress.XtraBars.BarButtonItem barBtnDuzenle;

@@ -232,6 +232,7 @@ namespace ZalteNor.Numune_Islemleri
             // 
             // ucKimyasalListesi
             // 
+            this.AccessibleName = "Kimyasal Listesi";
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.groupControl1);

@@ -95,7 +95,7 @@ namespace ZalteNor.Tests
                 ModulEkrani.Alan<SimpleButton>(uc, "btnKaydet").PerformClick();
 
                 var etiket = ModulEkrani.Alan<LabelControl>(uc, "lblValidateMesaji");
-                Assert.Equal("Kullanıcı Adı, Şifre ve Rol Boş Geçilemez. İşlem Başarısız", etiket.Text);
+                Assert.Equal("Kullanıcı Adı, Şifre ve Rol Boş Geçilemez.", etiket.Text);
                 Assert.Equal(System.Drawing.Color.Tomato, etiket.ForeColor);
                 Assert.False(new DboNumuneTakipEntities().TBL_KULLANICILAR.Any(a => a.KULLANICI_ADI == ad));
             }
@@ -279,7 +279,7 @@ namespace ZalteNor.Tests
                 ModulEkrani.Alan<SimpleButton>(uc, "btnGuncelle").PerformClick();
 
                 var etiket = ModulEkrani.Alan<LabelControl>(uc, "lblValidateMesaji");
-                Assert.Equal("Maliyet Sabitleri Sayı Olmalıdır. İşlem Başarısız", etiket.Text);
+                Assert.Equal("Sabitler Sayı Olmalıdır. İşlem Başarısız", etiket.Text);
                 Assert.Equal(System.Drawing.Color.Tomato, etiket.ForeColor);
                 Assert.Equal(eski, new DboNumuneTakipEntities().TBL_DOKUMAM_MALIYET_SABITLER.OrderBy(a => a.ID).First().CIFT_KAT);
             }
@@ -320,7 +320,7 @@ namespace ZalteNor.Tests
                 ModulEkrani.Alan<SimpleButton>(uc, "btnDonustur").PerformClick();
 
                 var etiket = ModulEkrani.Alan<LabelControl>(uc, "lblValidateMesaji");
-                Assert.Equal("Sıfırdan Büyük Sayısal Bir Değer Giriniz. İşlem Başarısız", etiket.Text);
+                Assert.Equal("Sıfırdan Büyük Bir Sayı Giriniz.", etiket.Text);
                 Assert.Equal(System.Drawing.Color.Tomato, etiket.ForeColor);
                 Assert.Equal("", ModulEkrani.Alan<TextEdit>(uc, "txtNm").Text);
             }

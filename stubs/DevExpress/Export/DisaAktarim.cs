@@ -1,6 +1,6 @@
 // Stand-in for the suite's DevExpress.Export part: the clipboard option enums the grids are given.
 namespace DevExpress.Export
 {
-    public enum ClipboardMode { Default, PlainText, Formatted }
-    public enum ProgressMode { Default, Automatic, Always, Never }
+    public enum ClipboardMode { Default, Formatted }
+    public enum ProgressMode { Default, Always }
 }

@@ -11,11 +11,11 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum VertAlignment { Default, Center }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum ToolTipIconType { None, Information, Question, Warning, Error }
+    public enum FormatType { None, Custom }
+    public enum Locations { Default, Top, Right }
+    public enum ToolTipIconType { None, Question }
 
     // Görüntü biçimi (ör. GridColumn.DisplayFormat).
     public class FormatInfo
@@ -78,7 +78,6 @@ namespace DevExpress.Utils
         internal event Action Changed;
         public Image Image { get => image; set { image = value; Changed?.Invoke(); } }
         public Svg.SvgImage SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public DefaultBoolean AllowGlyphSkinning { get; set; }
     }
@@ -86,15 +85,9 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
-    // SVG resim: .resx dosyalarındaki SVG'ler (Stream) kurucusuyla okunur; baytları saklanır.
+    // SVG resim: .resx dosyalarındaki boş SVG'ler (Stream) kurucusuyla yüklenir; çizilmez.
     public class SvgImage
     {
-        public byte[] Data { get; }
-        public SvgImage(Stream stream)
-        {
-            var ms = new MemoryStream();
-            stream.CopyTo(ms);
-            Data = ms.ToArray();
-        }
+        public SvgImage(Stream stream) { }
     }
 }

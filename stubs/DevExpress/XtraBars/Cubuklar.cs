@@ -10,11 +10,7 @@ namespace DevExpress.XtraBars
 {
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class ItemClickEventArgs : System.EventArgs
-    {
-        public ItemClickEventArgs(BarItem item) { Item = item; }
-        public BarItem Item { get; }
-    }
+    public class ItemClickEventArgs : System.EventArgs { }
 
     public class BarItem
     {
@@ -24,7 +20,7 @@ namespace DevExpress.XtraBars
         public bool Enabled { get; set; } = true;
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public event ItemClickEventHandler ItemClick;
-        public void PerformClick() { if (Enabled) ItemClick?.Invoke(this, new ItemClickEventArgs(this)); }
+        public void PerformClick() { if (Enabled) ItemClick?.Invoke(this, new ItemClickEventArgs()); }
     }
 
     public class BarButtonItem : BarItem { }

@@ -14,10 +14,10 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageAlignToText { None, LeftCenter, TopCenter, RightCenter, BottomCenter }
-    public enum FormBorderEffect { Default, None, Shadow, Glow }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum WaitAnimationOptions { Default, Indicator, Panel }
+    public enum ImageAlignToText { None, LeftCenter, TopCenter }
+    public enum FormBorderEffect { Default, Shadow }
+    public enum LabelAutoSizeMode { Default, None, Vertical }
+    public enum WaitAnimationOptions { Default, Panel }
 
     public class FormIconOptions
     {
@@ -113,7 +113,6 @@ namespace DevExpress.XtraEditors
 
     public class XtraOpenFileDialog : Component
     {
-        public XtraOpenFileDialog() { }
         public XtraOpenFileDialog(IContainer container) { container.Add(this); }
         public string FileName { get; set; } = "";
         public string Filter { get; set; } = "";
@@ -404,29 +403,26 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Combo, Close, Right, Left, Up, Down, Ellipsis, Delete, OK, Plus, Minus }
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
-    public enum FilterButtonShowMode { Default, SmartTag, Button }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
-    public enum StyleIndeterminate { Gray, Unchecked, Checked, Inactive }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum BestFitMode { None, BestFit }
+    public enum BorderStyles { Default, UltraFlat }
+    public enum ButtonPredefines { Glyph, Combo }
+    public enum CameraMenuItemVisibility { Auto }
+    public enum FilterButtonShowMode { Default, SmartTag }
+    public enum PictureSizeMode { Clip, Stretch, Zoom }
+    public enum StyleIndeterminate { Gray }
+    public enum TextEditStyles { Standard, DisableTextEditor }
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, string caption) { }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
             bool visible, HorzAlignment alignment, Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
             : this(fieldName, caption) { }
-        public string FieldName { get; }
-        public string Caption { get; }
     }
 
     // Öğeler gerçek ComboBox'ın Items listesine gider.
@@ -442,8 +438,8 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
-    public enum MaskType { None, DateTime, Numeric, RegEx, Regular, Simple, Custom }
+    public enum AutoCompleteType { Default, None }
+    public enum MaskType { None, RegEx }
 
     public class MaskProperties
     {

@@ -12,13 +12,13 @@ using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout.Utils
 {
-    public enum LayoutMode { Regular, Flow, Table }
-    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutMode { Regular, Table }
+    public enum LayoutVisibility { Always, Never }
 }
 
 namespace DevExpress.XtraLayout
 {
-    public enum AutoSizeModes { Default, UseMinSize, UseMinAndMaxSize, ResizeToMinSize }
+    public enum AutoSizeModes { Default, ResizeToMinSize }
 
     public class RowDefinition
     {
@@ -62,7 +62,7 @@ namespace DevExpress.XtraLayout
             get => gorunurluk;
             set { gorunurluk = value; Parent?.Sahip?.PerformLayout(); }
         }
-        internal bool Gorunur => gorunurluk != LayoutVisibility.Never && gorunurluk != LayoutVisibility.OnlyInCustomization;
+        internal bool Gorunur => gorunurluk != LayoutVisibility.Never;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -141,7 +141,7 @@ namespace DevExpress.XtraLayout
     public class LayoutCustomizationOptions { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
     public class LayoutFocusOptions { public bool EnableAutoTabOrder { get; set; } = true; }
 
-    public class LayoutControl : Control, ISupportInitialize, ILayoutControlOwner
+    public class LayoutControl : ScrollableControl, ISupportInitialize, ILayoutControlOwner
     {
         LayoutControlGroup kok;
         bool yerlesiyor;
@@ -152,6 +152,7 @@ namespace DevExpress.XtraLayout
             Implementor = CreateILayoutControlImplementorCore();
             Root = (LayoutControlGroup)Implementor.CreateLayoutGroup(null);
             Root.TextVisible = false;
+            AutoScroll = true;
         }
 
         protected virtual LayoutControlImplementor CreateILayoutControlImplementorCore() => new LayoutControlImplementor(this);
@@ -177,8 +178,10 @@ namespace DevExpress.XtraLayout
         {
             base.OnLayout(e);
             if (yerlesiyor || kok == null) return;
+            // Sığmayan tablo kaydırılır.
+            if (kok.LayoutMode == LayoutMode.Table) AutoScrollMinSize = new Size(0, Satirlar(kok, 0).Sum());
             yerlesiyor = true;
-            try { Yerlestir(kok, ClientRectangle); }
+            try { Yerlestir(kok, DisplayRectangle); }
             finally { yerlesiyor = false; }
         }
 
@@ -193,8 +196,7 @@ namespace DevExpress.XtraLayout
             if (g.LayoutMode == LayoutMode.Table)
             {
                 var t = g.OptionsTableLayoutGroup;
-                var h = Paylas(t.RowDefinitions.Select(d => Tuple.Create(d.SizeType, d.Height)).ToList(), r.Height,
-                    i => g.Items.Any(it => it.Gorunur && it.OptionsTableLayoutItem.RowIndex == i));
+                var h = Satirlar(g, r.Height);
                 var w = Paylas(t.ColumnDefinitions.Select(d => Tuple.Create(d.SizeType, d.Width)).ToList(), r.Width, i => true);
                 foreach (var it in g.Items)
                 {
@@ -214,6 +216,10 @@ namespace DevExpress.XtraLayout
                 }
             }
         }
+
+        static int[] Satirlar(LayoutGroup g, int toplam) =>
+            Paylas(g.OptionsTableLayoutGroup.RowDefinitions.Select(d => Tuple.Create(d.SizeType, d.Height)).ToList(), toplam,
+                i => g.Items.Any(it => it.Gorunur && it.OptionsTableLayoutItem.RowIndex == i));
 
         // Satır/sütun boyları: Absolute ve AutoSize kendi boyunu, Percent kalanı oranla paylaşır; boş satır kapanır.
         static int[] Paylas(List<Tuple<SizeType, double>> tanim, int toplam, Func<int, bool> dolu)

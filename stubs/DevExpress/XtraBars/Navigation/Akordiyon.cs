@@ -138,7 +138,7 @@ namespace DevExpress.XtraBars.Navigation
                     Text = e.Text, Image = e.ImageOptions.Image, Dock = DockStyle.Top, Height = grup ? 36 : 30,
                     FlatStyle = FlatStyle.Flat, TextImageRelation = TextImageRelation.ImageBeforeText,
                     ImageAlign = ContentAlignment.MiddleLeft, TextAlign = gorunum.Hizalama(ContentAlignment.MiddleLeft),
-                    Padding = new Padding(8 + 16 * seviye, 0, 0, 0), TabStop = false,
+                    Padding = new Padding(8 + 24 * seviye, 0, 0, 0), TabStop = false,
                     ForeColor = gorunum.ForeColor.IsEmpty ? ForeColor : gorunum.ForeColor,
                     Font = grup ? new Font(Font, FontStyle.Bold) : Font
                 };
