@@ -253,7 +253,7 @@ namespace ZalteNor
                     txtPartiNumarasi.Text = testGridView.GetRowCellValue(rowHandle, "PARTI_NUM").ToString();
                     txtRenk.Text = testGridView.GetRowCellValue(rowHandle, "RENK").ToString();
                     txtDesenVaryant.Text = testGridView.GetRowCellValue(rowHandle, "DESEN_VARYANT").ToString();
-                    txtTarih.Text = testGridView.GetRowCellValue(rowHandle, "TARIH").ToString();
+                    txtTarih.Value = (DateTime)testGridView.GetRowCellValue(rowHandle, "TARIH");
                     txtEn.Text = testGridView.GetRowCellValue(rowHandle, "EN").ToString();
                     txtGramaj.Text = testGridView.GetRowCellValue(rowHandle, "GRAMAJ_M2").ToString();
                     txtPiiling.Text = testGridView.GetRowCellValue(rowHandle, "PIILING").ToString();

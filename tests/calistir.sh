@@ -20,12 +20,13 @@ dotnet build tests/ZalteNor.Tests/ZalteNor.Tests.csproj -nologo -v q
 paketler_dizini=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
 konsol="$paketler_dizini/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 
+gunluk=$(mktemp)
 cd tests/ZalteNor.Tests/bin/Debug
 set +e
-xvfb-run -a -s "-screen 0 1600x1000x24" mono "$konsol" ZalteNor.Tests.dll -parallel none 2>&1 | tee /tmp/zaltenor-test.log
+timeout 1500 xvfb-run -a -s "-screen 0 1600x1000x24" mono "$konsol" ZalteNor.Tests.dll -parallel none 2>&1 | tee "$gunluk"
 durum=${PIPESTATUS[0]}
 set -e
-ozet=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/zaltenor-test.log | tail -1)
+ozet=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$gunluk" | tail -1)
 toplam=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$ozet")
 hata=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$ozet")
 basarisiz=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$ozet")

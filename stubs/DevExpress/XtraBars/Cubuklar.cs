@@ -27,8 +27,11 @@ namespace DevExpress.XtraBars
 
     public class BarItemLink
     {
+        bool gorunur = true;
+        internal ToolStripItem Oge;
         public BarItem Item { get; protected set; }
-        public bool Visible { get; set; } = true;
+        // Açık bir menüdeki öğe de bu değeri izler (menü açıldıktan sonra da değiştirilebilir).
+        public bool Visible { get => gorunur; set { gorunur = value; if (Oge != null) Oge.Visible = value; } }
     }
 
     public class LinkPersistInfo : BarItemLink
@@ -64,16 +67,16 @@ namespace DevExpress.XtraBars
 
         public void ShowPopup(BarManager manager, Point p) => ShowPopup(p);
 
-        // Görünür bağlantılar menü öğesi olur; tıklanan öğe kendi ItemClick olayını verir.
+        // Her bağlantı bir menü öğesi olur ve Visible değerini izler; tıklanan öğe kendi ItemClick olayını verir.
         public void ShowPopup(Point p)
         {
             menu.Items.Clear();
             foreach (var l in ItemLinks)
-                if (l.Visible)
-                {
-                    var oge = l.Item;
-                    menu.Items.Add(new ToolStripMenuItem(oge.Caption, oge.ImageOptions.Image, (s, e) => oge.PerformClick()) { Enabled = oge.Enabled });
-                }
+            {
+                var oge = l.Item;
+                l.Oge = new ToolStripMenuItem(oge.Caption, oge.ImageOptions.Image, (s, e) => oge.PerformClick()) { Enabled = oge.Enabled, Visible = l.Visible };
+                menu.Items.Add(l.Oge);
+            }
             menu.Show(p);
         }
 

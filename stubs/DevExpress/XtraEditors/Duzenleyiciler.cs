@@ -56,6 +56,15 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         LabelAutoSizeMode boyut;
         public LabelAutoSizeMode AutoSizeMode { get => boyut; set { boyut = value; AutoSize = value != LabelAutoSizeMode.None; } }
+
+        // Dikey boyutlanan etiket genişliğini korur, metni sarar ve aşağı doğru büyür.
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (boyut != LabelAutoSizeMode.Vertical || MaximumSize.Width <= 0) return;
+            AutoSize = false;
+            Size = new Size(MaximumSize.Width, TextRenderer.MeasureText(Text, Font, new Size(MaximumSize.Width, 0), TextFormatFlags.WordBreak).Height);
+        }
     }
 
     public class SimpleButton : Button
@@ -242,7 +251,7 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get => base.Text;
-            set { if (Kutu.DropDownStyle == ComboBoxStyle.DropDownList) Kutu.SelectedIndex = Kutu.FindStringExact(value); else base.Text = value; }
+            set { Kutu.SelectedIndex = Kutu.FindStringExact(value); if (Kutu.DropDownStyle != ComboBoxStyle.DropDownList) base.Text = value; }
         }
 
         ComboBox Kutu => (ComboBox)Ic;
