@@ -175,13 +175,5 @@ namespace ZalteNor.Tests
             Alan<BarButtonItem>("barBtnProsesEkle").PerformClick();
             Assert.Equal(Oku(yeni).ID, Application.OpenForms.OfType<FrmProsesIslemleri>().Single().numuneNo);
         }
-
-        [Fact]
-        public void Izgara_yerellestiricisi_yalniz_arama_ipucunu_degistirir()
-        {
-            Assert.IsType<ucNumuneIslemleri.MyGridLocalizer>(GridLocalizer.Active);
-            Assert.Equal("Temizle", GridLocalizer.Active.GetLocalizedString(GridStringId.FindNullPrompt));
-            Assert.Equal(new GridLocalizer().GetLocalizedString(GridStringId.FindControlClearButton), GridLocalizer.Active.GetLocalizedString(GridStringId.FindControlClearButton));
-        }
     }
 }

@@ -25,7 +25,9 @@ namespace ZalteNor.Tests
         {
             var tip = "Şönil " + Guid.NewGuid();
             var foto = new byte[] { 0x89, 0x50, 0x4E, 0x47, 0, 255 };
-            var numune = new TBL_NUMUNELER { TIPADI = tip, TARIH = DateTime.Today, FOTOGRAF = foto };
+            // Every field the sample screen reads is filled, as the screen's validator demands.
+            var numune = new TBL_NUMUNELER { TIPADI = tip, TARIH = DateTime.Today, FOTOGRAF = foto, MTIPADI = "M", SIPARISNO = "S", DESENVARYANT = "D",
+                RENK = "R", FIRMA = "F", KOMPOZISYON = "K", FINISH = "F", ACIKLAMA = "", SONDURUM = "NUMUNE", DOSYAYERI = "RAF" };
             var proses = new TBL_PROSESLER { ADI = "YIKAMA" };
             var grup = new TBL_PROSESSGRUPLARI { ADI = "Yıkama Şartları" };
             grup.TBL_PROSESDETAYLARI.Add(new TBL_PROSESDETAYLARI { ADI = "Sıcaklık", DEGERI = "60" });

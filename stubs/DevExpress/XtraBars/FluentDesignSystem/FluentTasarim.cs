@@ -13,6 +13,13 @@ namespace DevExpress.XtraBars.FluentDesignSystem
         public FluentDesignFormControl FluentDesignFormControl { get; set; }
         public FluentDesignFormContainer ControlContainer { get; set; }
         public AccordionControl NavigationControl { get; set; }
+
+        // Ekranı kaplayan pencere: pencere yöneticisi olmadan (Xvfb) Maximized yok sayıldığından ekranın çalışma alanı verilir.
+        protected override void OnLoad(System.EventArgs e)
+        {
+            if (WindowState == FormWindowState.Maximized) Bounds = Screen.FromControl(this).WorkingArea;
+            base.OnLoad(e);
+        }
     }
 
     public class FluentDesignFormContainer : Panel { }
