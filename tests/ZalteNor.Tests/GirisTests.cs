@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraEditors;
@@ -12,8 +11,7 @@ namespace ZalteNor.Tests
     [Collection("UI")]
     public class GirisTests
     {
-        static T Alan<T>(object nesne, string ad) =>
-            (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
+        static T Alan<T>(object nesne, string ad) => ModulEkrani.Alan<T>(nesne, ad);
 
         static string GirisYap(string kullaniciAdi, string sifre)
         {

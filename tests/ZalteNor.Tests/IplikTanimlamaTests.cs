@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -35,8 +34,8 @@ namespace ZalteNor.Tests
             YetkiKontrol.yetkiliMenuler = eskiYetkiler;
         }
 
-        T Alan<T>(string ad) => (T)typeof(ucIplikTanimlama).GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ekran);
-        void Tikla(string olay) => typeof(ucIplikTanimlama).GetMethod(olay, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ekran, new object[] { null, null });
+        T Alan<T>(string ad) => ModulEkrani.Alan<T>(ekran, ad);
+        void Tikla(string olay) => ModulEkrani.Tikla(ekran, olay);
         string Mesaj => Alan<LabelControl>("lblValidateMesaji").Text;
         static string YeniAd() => "Test İpliği " + Guid.NewGuid().ToString("N");
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
@@ -46,7 +45,7 @@ namespace ZalteNor.Tests
             YetkiKontrol.yetkiliMenuler = eskiYetkiler;
         }
 
-        static T Alan<T>(object ekran, string ad) => (T)ekran.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ekran);
+        static T Alan<T>(object ekran, string ad) => ModulEkrani.Alan<T>(ekran, ad);
         string Mesaj => Alan<LabelControl>(ekran, "lblValidateMesaji").Text;
         static string YeniAciklama() => "Test Ödemesi " + Guid.NewGuid().ToString("N");
 

@@ -37,7 +37,7 @@ namespace ZalteNor.Tests
             return form;
         }
 
-        public static T Alan<T>(object nesne, string ad) => (T)nesne.GetType().GetField(ad, Ozel).GetValue(nesne);
+        public static T Alan<T>(object nesne, string ad) => ModulEkrani.Alan<T>(nesne, ad);
 
         // A right click on the process grid, as the grid's MouseUp gives it.
         public static void SagTikla(FrmProsesIslemleri form) =>
