@@ -257,7 +257,7 @@ namespace ZalteNor
             }
             else
             {
-                MessageBox.Show("Silme İşlemi İptal Edildi", "İptal Eildi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Silme İşlemi İptal Edildi", "İptal Edildi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 formuTemizle();
             }
         }

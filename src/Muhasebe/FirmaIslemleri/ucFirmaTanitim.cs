@@ -214,7 +214,7 @@ namespace ZalteNor.Muhasebe.FirmaIslemleri
             }
             else
             {
-                MessageBox.Show("Silme İşlemi İptal Edildi", "İptal Eildi", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("Silme İşlemi İptal Edildi", "İptal Edildi", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 formuTemizle();
             }
         }
