@@ -107,21 +107,22 @@ namespace ZalteNor.DokumaMamulMaliyet
         }
 
         /// <summary>
-        /// Builds a yarn from the editors. The values in txtNe are written with '+' between them
-        /// ("30+32"): the first five fill IP_DEGER_1..5, ORT_NE is their average and ORT_NM is
-        /// ORT_NE × nMSabiti. Returns null, with the first message in lblValidateMesaji, when the
+        /// Builds a yarn from the editors. The values in txtNe are written with any separator its
+        /// mask allows between them ("30+32", "30-32", "30/2", "30*2"): the first five fill
+        /// IP_DEGER_1..5, ORT_NE is their average and ORT_NM is ORT_NE × nMSabiti. The price is
+        /// read in the current culture; the elastane keeps '.' as its items are written. Returns null, with the first message in lblValidateMesaji, when the
         /// validator fails or another definition holds the name (a name kept unchanged on update
         /// is not checked).
         /// </summary>
         private TBL_IPLIK_TANIM iplikOlustur(string eskiTanim)
         {
-            decimal?[] degerler = txtNe.Text.Split(new[] { '+' }, StringSplitOptions.RemoveEmptyEntries).Select(a => (decimal?)decimal.Parse(a, CultureInfo.InvariantCulture)).ToArray();
+            decimal?[] degerler = txtNe.Text.Split(new[] { '+', '/', '-', '*' }, StringSplitOptions.RemoveEmptyEntries).Select(a => (decimal?)decimal.Parse(a, CultureInfo.InvariantCulture)).ToArray();
             sonuc = degerler.Sum().GetValueOrDefault();
             bolmeSayisi = degerler.Length;
             ortNE = bolmeSayisi == 0 ? 0 : sonuc / bolmeSayisi;
             decimal.TryParse(txtElastanCekimi.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out lycraCekimi);
             decimal fiyat;
-            decimal.TryParse(txtIplikFiyati.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out fiyat);
+            decimal.TryParse(txtIplikFiyati.Text, NumberStyles.Number, CultureInfo.CurrentCulture, out fiyat);
             degerler = degerler.Concat(new decimal?[5]).ToArray();
 
             TBL_IPLIK_TANIM iplik = new TBL_IPLIK_TANIM()
@@ -350,7 +351,16 @@ namespace ZalteNor.DokumaMamulMaliyet
                 // are skipped.
                 if (rowHandle < 0) continue;
 
-                txtNe.Text = iplikListesiGridView.GetFocusedRowCellValue("IP_DEGER_1").ToString();
+                // Düzenle and Kopyala start from these values: the Ne values joined by '+' as they
+                // are entered, the price in the current culture and the elastane as its items.
+                TBL_IPLIK_TANIM iplik = db.TBL_IPLIK_TANIM.Find(secilenIplikID);
+                txtNe.Text = string.Join("+", new[] { iplik.IP_DEGER_1, iplik.IP_DEGER_2, iplik.IP_DEGER_3, iplik.IP_DEGER_4, iplik.IP_DEGER_5 }.Where(a => a != null).Select(a => a.Value.ToString(CultureInfo.InvariantCulture)));
+                txtIplikTanimi.Text = iplik.IPLIK_TANIMI;
+                txtIplikFiyati.Text = iplik.KDVDAHIL_FIYAT.ToString();
+                txtElastanCekimi.Text = iplik.LYCRA_CEKIMI?.ToString("0.0", CultureInfo.InvariantCulture);
+                txtSelraliaUretimiMi.Text = iplik.SELRALIA_URETIMI_MI;
+                txtIthalMi.Text = iplik.ITHAL_MI;
+                txtYerliMi.Text = iplik.YERLI_MI;
             }
         }
         #endregion

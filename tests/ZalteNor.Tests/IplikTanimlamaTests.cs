@@ -45,12 +45,12 @@ namespace ZalteNor.Tests
                 return db.TBL_IPLIK_TANIM.SingleOrDefault(a => a.IPLIK_TANIMI == tanim);
         }
 
-        void IplikKaydet(string tanim, string ne, string bizimUretim = "Evet")
+        void IplikKaydet(string tanim, string ne, string bizimUretim = "Evet", string fiyat = "12.5")
         {
             Alan<SimpleButton>("btnYeniKayit").PerformClick();
             Alan<TextEdit>("txtNe").Text = ne;
             Alan<TextEdit>("txtIplikTanimi").Text = tanim;
-            Alan<TextEdit>("txtIplikFiyati").Text = "12.5";
+            Alan<TextEdit>("txtIplikFiyati").Text = fiyat;
             Alan<ComboBoxEdit>("txtElastanCekimi").Text = "3.2";
             Alan<ComboBoxEdit>("txtSelraliaUretimiMi").Text = bizimUretim;
             Alan<ComboBoxEdit>("txtIthalMi").Text = "Hayır";
@@ -75,25 +75,49 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Duzenle_sonra_Guncelle_odaktaki_ipligi_tek_degerle_gunceller()
+        public void Kaydet_maskenin_her_ayiracini_ve_Turkce_ondalik_virgulu_okur()
         {
-            string tanim = YeniAd();
+            var eskiKultur = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+            try
+            {
+                string tanim = YeniAd();
+                IplikKaydet(tanim, "30-32", fiyat: "12,5");
+
+                var iplik = Oku(tanim);
+                Assert.Equal(new decimal?[] { 30, 32, null }, new[] { iplik.IP_DEGER_1, iplik.IP_DEGER_2, iplik.IP_DEGER_3 });
+                Assert.Equal(31m, iplik.ORT_NE);
+                Assert.Equal(12.5m, iplik.KDVDAHIL_FIYAT);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = eskiKultur; }
+        }
+
+        [Fact]
+        public void Duzenle_ve_Kopyala_odaktaki_iplikten_baslar()
+        {
+            string tanim = YeniAd(), kopya = YeniAd();
             IplikKaydet(tanim, "30+32");
+            IplikKaydet(YeniAd(), "20+22", "Hayır");
             int id = Oku(tanim).ID;
 
-            Alan<GridView>("iplikListesiGridView").FocusedRowHandle = 0;
+            ModulEkrani.SatiriSec(ekran, "iplikListesiGridView", id);
             Tikla("barBtnDuzenle_ItemClick");
-            Alan<TextEdit>("txtNe").Text = "40";
             Alan<TextEdit>("txtIplikFiyati").Text = "15";
             Alan<SimpleButton>("btnGuncelle").PerformClick();
 
-            var iplik = Oku(tanim);
-            Assert.Equal(id, iplik.ID);
-            Assert.Equal(new decimal?[] { 40, null }, new[] { iplik.IP_DEGER_1, iplik.IP_DEGER_2 });
-            Assert.Equal(40m, iplik.ORT_NE);
-            Assert.Equal(67.72m, iplik.ORT_NM);
-            Assert.Equal(15m, iplik.KDVDAHIL_FIYAT);
             Assert.Equal("İplik Tanımı Başarıyla Güncellendi.", Mesaj);
+            var iplik = Oku(tanim);
+            Assert.Equal(new object[] { id, 30m, 32m, 31m, 3.2m, 15m, "Evet" }, new object[] { iplik.ID, iplik.IP_DEGER_1, iplik.IP_DEGER_2, iplik.ORT_NE, iplik.LYCRA_CEKIMI, iplik.KDVDAHIL_FIYAT, iplik.SELRALIA_URETIMI_MI });
+
+            ModulEkrani.SatiriSec(ekran, "iplikListesiGridView", id);
+            Tikla("barBtnKopyala_ItemClick");
+            Alan<TextEdit>("txtIplikTanimi").Text = kopya;
+            Alan<SimpleButton>("btnKaydet").PerformClick();
+
+            var yeni = Oku(kopya);
+            Assert.NotEqual(id, yeni.ID);
+            Assert.Equal(new object[] { 30m, 32m, 15m, "Evet" }, new object[] { yeni.IP_DEGER_1, yeni.IP_DEGER_2, yeni.KDVDAHIL_FIYAT, yeni.SELRALIA_URETIMI_MI });
+            Assert.NotNull(Oku(tanim));
         }
 
         [Fact]
