@@ -418,9 +418,10 @@ namespace ZalteNor
         {
             // secilenProsesAdi and secilenProsesID are only set here. The context menu and every
             // condition-entry form read them, so they always describe the last focused process
-            // row.
-            secilenProsesAdi = masterGridView.GetFocusedRowCellValue("ADI").ToString();
-            secilenProsesID = int.Parse(masterGridView.GetFocusedRowCellValue("ID").ToString());
+            // row. With no focused row (a find text that matches nothing) the name is empty and
+            // the ID 0.
+            secilenProsesAdi = Convert.ToString(masterGridView.GetFocusedRowCellValue("ADI"));
+            secilenProsesID = Convert.ToInt32(masterGridView.GetFocusedRowCellValue("ID"));
             if (secilenProsesID >= 0)
             {
                 prosesGruplari = db.TBL_PROSESSGRUPLARI.Where(a => a.PROSES_ID == secilenProsesID).ToList();
@@ -442,9 +443,10 @@ namespace ZalteNor
                 }
                 else
                 {
-                    // With no group rows there is no group to read an ID from, so the details grid
-                    // is cleared and the method ends before the chemicals step.
+                    // With no group rows there is no group to read an ID from, so the details and
+                    // chemicals grids are cleared and the method ends before the chemicals step.
                     gridControlDetaylar.DataSource = null;
+                    gridControlKimyasallar.DataSource = null;
                     return;
                 }
                 // Only groups whose ADI equals "Apre Kimyasalları" exactly count. Of several such

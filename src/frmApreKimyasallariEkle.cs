@@ -7,7 +7,8 @@ namespace ZalteNor
 {
     public class frmApreKimyasallariEkle : DevExpress.XtraEditors.XtraForm
     {
-        private frmProsesSartiEkle prosesSartlariFormu;
+        // The conditions form that opened this one; "Hayır" closes it along with this form.
+        public frmProsesSartiEkle prosesSartlariFormu { get; set; }
         private DevExpress.XtraEditors.TextEdit txtKimyasalDegeri;
         private DevExpress.XtraEditors.LabelControl lblFerran;
         private DevExpress.XtraEditors.LabelControl lblSma;
@@ -71,8 +72,7 @@ namespace ZalteNor
             else
             {
                 this.Close();
-                prosesSartlariFormu = new frmProsesSartiEkle();
-                prosesSartlariFormu.Close();
+                prosesSartlariFormu?.Close();
             }
         }
 

@@ -74,12 +74,13 @@ namespace ZalteNor
             if (ApreVar != -1)
             {
                 // Keeps a single chemicals screen open; if one is already open, nothing new is
-                // shown. This form stays open on this path.
+                // shown. This form stays open until the chemicals form's "Hayır" closes it.
                 if (FrmApreKimyasal == null || FrmApreKimyasal.IsDisposed)
                 {
                     FrmApreKimyasal = new frmApreKimyasallariEkle();
                     // Passes on the same prosesGrupID this form was given.
                     FrmApreKimyasal.prosesGrupID = prosesGrupID;
+                    FrmApreKimyasal.prosesSartlariFormu = this;
                     FrmApreKimyasal.Show();
                 }
             }

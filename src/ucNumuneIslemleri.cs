@@ -235,6 +235,9 @@ namespace ZalteNor
                 Byte[] rslm = br.ReadBytes((int)fs.Length);
                 br.Close();
                 fs.Close();
+                // A size that cannot be read stays 0, which the validator answers.
+                short.TryParse(TxtMamulEn.Text, out short mamulEn);
+                short.TryParse(TxtMamulGramaj.Text, out short mamulGramaj);
 
                 TBL_NUMUNELER tayfa = new TBL_NUMUNELER()
                 {
@@ -244,8 +247,8 @@ namespace ZalteNor
                     DESENVARYANT = TxtDesenVaryant.Text,
                     RENK = TxtRenk.Text,
                     FIRMA = TxtFirma.Text,
-                    MAMULEN = short.Parse(TxtMamulEn.Text),
-                    MAMULGRAMAJ = short.Parse(TxtMamulGramaj.Text),
+                    MAMULEN = mamulEn,
+                    MAMULGRAMAJ = mamulGramaj,
                     KOMPOZISYON = MskKomp.Text,
                     FINISH = TxtFinish.Text,
                     ACIKLAMA = TxtAciklama.Text,
@@ -381,14 +384,27 @@ namespace ZalteNor
                 numune.DESENVARYANT = TxtDesenVaryant.Text;
                 numune.RENK = TxtRenk.Text;
                 numune.FIRMA = TxtFirma.Text;
-                numune.MAMULEN = short.Parse(TxtMamulEn.Text);
-                numune.MAMULGRAMAJ = short.Parse(TxtMamulGramaj.Text);
+                short.TryParse(TxtMamulEn.Text, out short mamulEn);
+                short.TryParse(TxtMamulGramaj.Text, out short mamulGramaj);
+                numune.MAMULEN = mamulEn;
+                numune.MAMULGRAMAJ = mamulGramaj;
                 numune.KOMPOZISYON = MskKomp.Text;
                 numune.FINISH = TxtFinish.Text;
                 numune.ACIKLAMA = TxtAciklama.Text;
                 numune.SONDURUM = TxtSonDurum.Text;
                 numune.DOSYAYERI = txtDosyaYeri.Text;
                 numune.TARIH = dtpTarih.Value;
+
+                // A refused update shows the validator's first message; a fresh context drops the
+                // pending values.
+                ValidationResult sonuc = new NumuneFormValidator().Validate(numune);
+                if (!sonuc.IsValid)
+                {
+                    db = new DboNumuneTakipEntities();
+                    lblValidateMesaji.ForeColor = System.Drawing.Color.Tomato;
+                    lblValidateMesaji.Text = sonuc.Errors[0].ErrorMessage;
+                    return;
+                }
 
                 // Answering No also clears an earlier colour-match, so every update resets the
                 // flag from this answer.

@@ -57,17 +57,17 @@ namespace ZalteNor.Tests
             zaman.Dispose();
         }
 
-        void NumuneKaydet(string tip, string dosyaYeri = "RAF 1")
+        void NumuneKaydet(string tip, string en = "150")
         {
             Alan<SimpleButton>("BtnYeniKayit").PerformClick();
             foreach (var alan in new[] { "TxtMtipAdi", "TxtSipNo", "TxtDesenVaryant", "TxtRenk", "TxtFirma", "TxtFinish" })
                 Alan<TextEdit>(alan).Text = "X" + alan.ToUpperInvariant();
             Alan<TextEdit>("TxtTipAdi").Text = tip;
-            Alan<TextEdit>("TxtMamulEn").Text = "150";
+            Alan<TextEdit>("TxtMamulEn").Text = en;
             Alan<TextEdit>("TxtMamulGramaj").Text = "220";
             Alan<MaskedTextBox>("MskKomp").Text = "505000";
             Alan<ComboBoxEdit>("TxtSonDurum").Text = "NUMUNE";
-            Alan<TextEdit>("txtDosyaYeri").Text = dosyaYeri;
+            Alan<TextEdit>("txtDosyaYeri").Text = "RAF 1";
             ResimSec();
             Alan<SimpleButton>("BtnKaydet").PerformClick();
         }
@@ -94,14 +94,27 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Kaydet_eksik_alanda_dogrulayicinin_mesajini_gosterir()
+        public void Kaydet_ve_Guncelle_bos_en_olcusunde_dogrulayicinin_mesajini_gosterir()
         {
-            string tip = YeniAd();
-            NumuneKaydet(tip, dosyaYeri: "");
+            string tip = YeniAd(), kayitli = YeniAd(), baska = YeniAd();
+            NumuneKaydet(tip, en: "");
 
-            Assert.Equal("Dosyayeri Bilgisi Boş Geçilemez", Alan<LabelControl>("lblValidateMesaji").Text);
+            Assert.Equal("En Ölçüsü Boş Geçilemez", Alan<LabelControl>("lblValidateMesaji").Text);
             Assert.Equal(System.Drawing.Color.Tomato, Alan<LabelControl>("lblValidateMesaji").ForeColor);
             Assert.Null(Oku(tip));
+
+            NumuneKaydet(kayitli);
+            NumuneKaydet(baska);
+            SagTikla(Oku(kayitli).ID);
+            Alan<BarButtonItem>("barBtnDuzenle").PerformClick();
+            Alan<TextEdit>("TxtMamulEn").Text = "";
+            using (var m = MesajKutusu.Yanitla())
+            {
+                Alan<SimpleButton>("BtnGuncelle").PerformClick();
+                Assert.Empty(m.Mesajlar);
+            }
+            Assert.Equal("En Ölçüsü Boş Geçilemez", Alan<LabelControl>("lblValidateMesaji").Text);
+            Assert.Equal((short)150, Oku(kayitli).MAMULEN);
         }
 
         [Fact]

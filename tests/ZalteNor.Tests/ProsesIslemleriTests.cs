@@ -134,6 +134,22 @@ namespace ZalteNor.Tests
             ProsesEkrani.Alan<GridView>(form, "masterGridView").FocusedRowHandle = 1;
             Assert.Equal(0, gruplar.RowCount);
             Assert.Equal(0, detaylar.RowCount);
+            Assert.Equal(0, kimyasallar.RowCount);
+        }
+
+        [Fact]
+        public void Bul_paneli_eslesmeyen_metinde_pencereyi_acik_birakir()
+        {
+            var form = ProsesEkrani.Ac(ProsesEkrani.YeniNumune("FİXE"));
+            var view = ProsesEkrani.Alan<GridView>(form, "masterGridView");
+            const BindingFlags ozel = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(GridView).GetField("bulIstendi", ozel).SetValue(view, true);
+            ProsesEkrani.Alan<TextBox>(view, "bulKutu").Text = "YOK BÖYLE PROSES";
+            typeof(GridView).GetMethod("Doldur", ozel).Invoke(view, new object[] { false });
+
+            Assert.Equal(0, view.RowCount);
+            Assert.Equal(0, form.secilenProsesID);
+            Assert.False(form.IsDisposed);
         }
     }
 }

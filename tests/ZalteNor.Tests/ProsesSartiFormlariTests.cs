@@ -19,6 +19,11 @@ namespace ZalteNor.Tests
         {
             var form = ProsesEkrani.Ac(ProsesEkrani.YeniNumune(proses));
             prosesID = form.secilenProsesID;
+            return MenudenAc(form, barOgesi);
+        }
+
+        static Form MenudenAc(FrmProsesIslemleri form, string barOgesi)
+        {
             ProsesEkrani.SagTikla(form);
             var menu = ProsesEkrani.Alan<PopupMenu>(form, "popupMenu1");
             menu.HidePopup();
@@ -92,9 +97,11 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Apre_prosesi_sartlardan_sonra_kimyasallari_tek_gruba_ekler()
+        public void Apre_prosesi_sartlardan_sonra_kimyasallari_tek_gruba_ekler_Hayir_sart_formunu_da_kapatir()
         {
-            var form = MenudenAc("TAHSİS APRE", "barBtnProsesSartiEkle", out int prosesID);
+            var pencere = ProsesEkrani.Ac(ProsesEkrani.YeniNumune("TAHSİS APRE", "FİXE"));
+            int prosesID = pencere.secilenProsesID;
+            var form = MenudenAc(pencere, "barBtnProsesSartiEkle");
             ProsesEkrani.Alan<TextEdit>(form, "txtHiz").Text = "30";
             Kaydet(form, "btnProsesKaydet");
             Assert.Equal(5, Grup(prosesID, "Proses Şartları").TBL_PROSESDETAYLARI.Count);
@@ -113,6 +120,14 @@ namespace ZalteNor.Tests
             var kimyasallar = Grup(prosesID, "Apre Kimyasalları").TBL_PROSESDETAYLARI.OrderBy(a => a.ADI).Select(a => a.ADI + "=" + a.DEGERI);
             Assert.Equal(new[] { "Islatıcı=2", "Silikon=5" }, kimyasallar);
             Assert.True(kimyasal.IsDisposed);
+            Assert.True(form.IsDisposed);
+
+            ProsesEkrani.Alan<DevExpress.XtraGrid.Views.Grid.GridView>(pencere, "masterGridView").FocusedRowHandle = 1;
+            int fixeID = pencere.secilenProsesID;
+            var ikinci = MenudenAc(pencere, "barBtnProsesSartiEkle");
+            ProsesEkrani.Alan<TextEdit>(ikinci, "txtSicaklik").Text = "150";
+            Kaydet(ikinci, "btnProsesKaydet", DialogResult.OK);
+            Assert.Equal("150", Grup(fixeID, "Proses Şartları").TBL_PROSESDETAYLARI.Single(a => a.ADI == "Sıcaklık").DEGERI);
         }
 
         [Fact]
