@@ -91,6 +91,7 @@ namespace ZalteNor
             this.kullaniciGridView.Name = "kullaniciGridView";
             this.kullaniciGridView.OptionsBehavior.Editable = false;
             this.kullaniciGridView.OptionsFind.AlwaysVisible = true;
+            this.kullaniciGridView.OptionsFind.FindNullPrompt = "Aramak İçin Bir Değer Giriniz...";
             this.kullaniciGridView.OptionsView.ShowGroupPanel = false;
             this.kullaniciGridView.OptionsView.ShowViewCaption = true;
             this.kullaniciGridView.ViewCaption = "Kullanıcı Listesi";

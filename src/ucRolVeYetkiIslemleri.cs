@@ -451,9 +451,8 @@ namespace ZalteNor
             // 
             // rolGridControl
             // 
-            this.rolGridControl.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.rolGridControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
             this.rolGridControl.Location = new System.Drawing.Point(3, 177);
             this.rolGridControl.MainView = this.rolGridView;
             this.rolGridControl.Name = "rolGridControl";
@@ -611,8 +610,7 @@ namespace ZalteNor
             // 
             // groupControl1
             // 
-            this.groupControl1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.groupControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.groupControl1.Controls.Add(this.lblValidateMesaji);
             this.groupControl1.Controls.Add(this.txtRolAciklama);
             this.groupControl1.Controls.Add(this.labelControl2);

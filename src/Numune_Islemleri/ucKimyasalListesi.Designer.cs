@@ -112,7 +112,10 @@ namespace ZalteNor.Numune_Islemleri
             this.lblValidate.Appearance.ForeColor = System.Drawing.Color.Tomato;
             this.lblValidate.Appearance.Options.UseFont = true;
             this.lblValidate.Appearance.Options.UseForeColor = true;
+            this.lblValidate.Appearance.Options.UseTextOptions = true;
+            this.lblValidate.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.lblValidate.Location = new System.Drawing.Point(17, 147);
+            this.lblValidate.MaximumSize = new System.Drawing.Size(266, 0);
             this.lblValidate.Name = "lblValidate";
             this.lblValidate.Size = new System.Drawing.Size(0, 20);
             this.lblValidate.TabIndex = 338;

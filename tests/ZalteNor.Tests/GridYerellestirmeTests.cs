@@ -8,13 +8,13 @@ using Xunit;
 
 namespace ZalteNor.Tests
 {
-    // The user list's grid has a find panel with no prompt of its own, so it shows the active
+    // The company list's grid has a find panel with no prompt of its own, so it shows the active
     // localizer's find prompt and clear button.
     [Collection("UI")]
     public class GridYerellestirmeTests : IDisposable
     {
         readonly GridLocalizer eski = GridLocalizer.Active;
-        readonly ucKullaniciIslemleri ekran = new ucKullaniciIslemleri();
+        readonly ZalteNor.Muhasebe.FirmaIslemleri.ucFirmaTanitim ekran = new ZalteNor.Muhasebe.FirmaIslemleri.ucFirmaTanitim();
         readonly Form form;
 
         public GridYerellestirmeTests() { form = ModulEkrani.Goster(ekran); }
@@ -26,7 +26,7 @@ namespace ZalteNor.Tests
         }
 
         static IEnumerable<string> Metinler(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x.Text }.Concat(Metinler(x)));
-        List<string> IzgaraMetinleri => Metinler(ModulEkrani.Alan<GridControl>(ekran, "kullaniciGridControl")).ToList();
+        List<string> IzgaraMetinleri => Metinler(ModulEkrani.Alan<GridControl>(ekran, "firmaGridControl")).ToList();
 
         [Fact]
         public void TurkceGridLocalizer_Turkce_metni_gosterir_listelemedigini_varsayilan_birakir()

@@ -131,7 +131,7 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Yikama_kaydedilince_kimyasal_formu_acilir()
+        public void Yikama_kaydedilince_kimyasal_formu_acilir_secilmeyen_kimyasal_istem_metniyle_kaydedilmez()
         {
             var form = MenudenAc("YIKAMA", "barBtnYikama", out int prosesID);
             ProsesEkrani.Alan<TextEdit>(form, "txtYikamaSicaklik").Text = "60";
@@ -139,7 +139,12 @@ namespace ZalteNor.Tests
 
             Assert.Equal("60", Grup(prosesID, "Yıkama").TBL_PROSESDETAYLARI.Single(a => a.ADI == "Sıcaklık").DEGERI);
             Assert.True(form.IsDisposed);
-            Assert.Equal(prosesID, Application.OpenForms.OfType<frmApreKimyasallariEkle>().Single().prosesGrupID);
+            var kimyasal = Application.OpenForms.OfType<frmApreKimyasallariEkle>().Single();
+            Assert.Equal(prosesID, kimyasal.prosesGrupID);
+
+            ProsesEkrani.Alan<TextEdit>(kimyasal, "txtKimyasalDegeri").Text = "5";
+            Kaydet(kimyasal, "btnApreKimyasalKaydet", DialogResult.No);
+            Assert.Equal("", Grup(prosesID, "Apre Kimyasalları").TBL_PROSESDETAYLARI.Single().ADI);
         }
     }
 }

@@ -90,9 +90,10 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Duzenle_sonra_Guncelle_yetkileri_degistirir()
+        public void Secilen_yetkinin_form_adi_gorunur_Duzenle_sonra_Guncelle_yetkileri_degistirir()
         {
             YetkiSagTikla();
+            Assert.Equal("Numune İşlemleri", Alan<ComboBoxEdit>("txtFormAdi").Text);
             Alan<BarButtonItem>("barBtnDuzenle").PerformClick();
             Alan<CheckEdit>("ceEkleyebilir").Checked = false;
             Alan<CheckEdit>("ceSilebilir").Checked = false;

@@ -38,10 +38,10 @@ namespace ZalteNor.Muhasebe.NakitAkisIslemleri
         {
             odemeOnayRaporu raporu = new odemeOnayRaporu();
 
-            // The branch keys off the displayed text, not EditValue: only after "Tümünü Seç" sets
-            // NullText does a null value show "Tüm Yöneticiler". With no pick and no button press
-            // the text is "Yönetici Seçiniz", so this branch runs with secilenYoneticiID still 0.
-            if (lookUpYonetici.Text != "Tüm Yöneticiler")
+            // NullText is only shown, never returned as Text, so "Tümünü Seç" is read from a null
+            // EditValue under the NullText it set. With no pick and no button press the prompt is
+            // "Yönetici Seçiniz", so this branch runs with secilenYoneticiID still 0.
+            if (lookUpYonetici.EditValue != null || lookUpYonetici.Properties.NullText != "Tüm Yöneticiler")
             {
                 DevExpress.XtraReports.Parameters.Parameter odemehaftasiParameter = new DevExpress.XtraReports.Parameters.Parameter
                 {

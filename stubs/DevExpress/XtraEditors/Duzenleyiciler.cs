@@ -57,11 +57,12 @@ namespace DevExpress.XtraEditors
         LabelAutoSizeMode boyut;
         public LabelAutoSizeMode AutoSizeMode { get => boyut; set { boyut = value; AutoSize = value != LabelAutoSizeMode.None; } }
 
-        // Dikey boyutlanan etiket genişliğini korur, metni sarar ve aşağı doğru büyür.
+        // Dikey boyutlanan ya da metni sarılan (WordWrap.Wrap) etiket en büyük genişliğini korur, metni
+        // sarar ve aşağı doğru büyür.
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (boyut != LabelAutoSizeMode.Vertical || MaximumSize.Width <= 0) return;
+            if (boyut != LabelAutoSizeMode.Vertical && Appearance.TextOptions.WordWrap != WordWrap.Wrap || MaximumSize.Width <= 0) return;
             AutoSize = false;
             Size = new Size(MaximumSize.Width, TextRenderer.MeasureText(Text, Font, new Size(MaximumSize.Width, 0), TextFormatFlags.WordBreak).Height);
         }
@@ -212,10 +213,13 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         string gecerli = "";
+        // Liste kutularında NullText yalnızca gri bir ipucudur: kutu boşken görünür, Text ve EditValue'ya girmez.
+        readonly Label istem;
+        bool odakta;
 
         public TextEdit()
         {
-            Ic.TextChanged += (s, e) => { MetinDegisti(); OnTextChanged(e); };
+            Ic.TextChanged += (s, e) => { MetinDegisti(); Istem(); OnTextChanged(e); };
             Ic.Validating += (s, e) =>
             {
                 var m = Properties.Mask;
@@ -223,6 +227,24 @@ namespace DevExpress.XtraEditors
                 if (Ic.Text.Length == 0 || Regex.IsMatch(Ic.Text, "^(?:" + m.EditMask + ")$")) gecerli = Ic.Text;
                 else Ic.Text = gecerli;
             };
+            if (!(Ic is ComboBox k)) return;
+            // Yazılamayan kutuda metin alanına tıklamak da listeyi açar.
+            k.MouseDown += (s, e) => { if (Yazilamaz && e.X < k.Width - SystemInformation.VerticalScrollBarWidth) k.DroppedDown = true; };
+            istem = new Label { AutoSize = true, Location = new Point(2, 3), ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window };
+            k.Controls.Add(istem);
+            istem.BringToFront();
+            istem.Click += (s, e) => { k.Focus(); if (Yazilamaz) k.DroppedDown = true; };
+            k.Enter += (s, e) => { odakta = true; Istem(); };
+            k.Leave += (s, e) => { odakta = false; Istem(); };
+        }
+
+        protected bool Yazilamaz => ((RepositoryItemButtonEdit)Properties).TextEditStyle == TextEditStyles.DisableTextEditor;
+
+        protected void Istem()
+        {
+            if (istem == null) return;
+            istem.Text = ((RepositoryItemButtonEdit)Properties).NullText;
+            istem.Visible = Ic.Text == "" && (Yazilamaz || !odakta);
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
@@ -233,6 +255,7 @@ namespace DevExpress.XtraEditors
         internal override void Uygula()
         {
             base.Uygula();
+            Istem();
             if (!(Ic is TextBox t)) return;
             t.CharacterCasing = Properties.CharacterCasing;
             t.UseSystemPasswordChar = Properties.UseSystemPasswordChar;
@@ -246,12 +269,14 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             Kutu.SelectedIndexChanged += (s, e) => { MetinDegisti(); SelectedIndexChanged?.Invoke(this, e); };
+            // DisableTextEditor yalnızca yazmayı engeller; verilen her Text ve EditValue görünür.
+            Kutu.KeyPress += (s, e) => e.Handled = Yazilamaz;
         }
 
         public override string Text
         {
             get => base.Text;
-            set { Kutu.SelectedIndex = Kutu.FindStringExact(value); if (Kutu.DropDownStyle != ComboBoxStyle.DropDownList) base.Text = value; }
+            set { Kutu.SelectedIndex = Kutu.FindStringExact(value); base.Text = value; }
         }
 
         ComboBox Kutu => (ComboBox)Ic;
@@ -263,7 +288,6 @@ namespace DevExpress.XtraEditors
         {
             base.Uygula();
             var p = Properties;
-            Kutu.DropDownStyle = p.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             Kutu.Sorted = p.Sorted;
             Kutu.MaxDropDownItems = Math.Max(1, p.DropDownRows);
         }
@@ -344,7 +368,8 @@ namespace DevExpress.XtraEditors
                 for (int i = 0; i < Kutu.Items.Count; i++)
                     if (deger != null && Equals(((Oge)Kutu.Items[i]).Deger, deger)) { Kutu.SelectedIndex = i; return; }
                 Kutu.SelectedIndex = -1;
-                Kutu.Text = Properties.NullText;
+                Kutu.Text = "";
+                Istem();
             }
             finally { kilit = k; }
         }
@@ -500,12 +525,12 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
     {
-        object kaynak; string gosterilen, deger, bos = "";
+        object kaynak; string gosterilen, deger;
         LookUpEdit Liste => (LookUpEdit)Sahip;
         public object DataSource { get => kaynak; set { kaynak = value; Liste?.Doldur(); } }
         public string DisplayMember { get => gosterilen; set { gosterilen = value; Liste?.Doldur(); } }
         public string ValueMember { get => deger; set { deger = value; Liste?.Doldur(); } }
-        public new string NullText { get => bos; set { bos = value; Liste?.Doldur(); } }
+        public new string NullText { get => base.NullText; set { base.NullText = value; Liste?.Doldur(); } }
         public List<LookUpColumnInfo> Columns { get; } = new List<LookUpColumnInfo>();
         public BestFitMode BestFitMode { get; set; }
     }
