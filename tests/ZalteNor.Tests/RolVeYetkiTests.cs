@@ -77,7 +77,7 @@ namespace ZalteNor.Tests
             ucRolVeYetkiIslemleri.gelenBasliklar = new List<string> { "Proses Listesi", "Numune İşlemleri", "Kimyasal Listesi" };
             Tikla("btnYeniKayitAc");
             var formAdi = Alan<ComboBoxEdit>("txtFormAdi");
-            Assert.Equal(new[] { "Kimyasal Listesi", "Proses Listesi" }, ((ComboBox)formAdi.Controls[0]).Items.Cast<string>());
+            Assert.Equal(new[] { "Kimyasal Listesi", "Proses Listesi" }, formAdi.Controls.OfType<ComboBox>().Single().Items.Cast<string>());
 
             formAdi.Text = "Proses Listesi";
             Alan<CheckEdit>("ceGorebilir").Checked = true;

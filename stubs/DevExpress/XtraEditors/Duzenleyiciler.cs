@@ -230,8 +230,8 @@ namespace DevExpress.XtraEditors
             if (!(Ic is ComboBox k)) return;
             // Yazılamayan kutuda metin alanına tıklamak da listeyi açar.
             k.MouseDown += (s, e) => { if (Yazilamaz && e.X < k.Width - SystemInformation.VerticalScrollBarWidth) k.DroppedDown = true; };
-            istem = new Label { AutoSize = true, Location = new Point(2, 3), ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window };
-            k.Controls.Add(istem);
+            istem = new Label { AutoSize = true, Location = new Point(3, 4), ForeColor = SystemColors.GrayText, BackColor = SystemColors.Window };
+            Controls.Add(istem);
             istem.BringToFront();
             istem.Click += (s, e) => { k.Focus(); if (Yazilamaz) k.DroppedDown = true; };
             k.Enter += (s, e) => { odakta = true; Istem(); };
@@ -244,7 +244,8 @@ namespace DevExpress.XtraEditors
         {
             if (istem == null) return;
             istem.Text = ((RepositoryItemButtonEdit)Properties).NullText;
-            istem.Visible = Ic.Text == "" && (Yazilamaz || !odakta);
+            istem.Visible = istem.Text != "" && Ic.Text == "" && (Yazilamaz || !odakta);
+            Ic.Invalidate(true);
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
