@@ -110,9 +110,9 @@ namespace ZalteNor.DokumaMamulMaliyet
         /// Builds a yarn from the editors. The values in txtNe are written with any separator its
         /// mask allows between them ("30+32", "30-32", "30/2", "30*2"): the first five fill
         /// IP_DEGER_1..5, ORT_NE is their average and ORT_NM is ORT_NE × nMSabiti. The price is
-        /// read in the current culture; the elastane keeps '.' as its items are written. Returns null, with the first message in lblValidateMesaji, when the
-        /// validator fails or another definition holds the name (a name kept unchanged on update
-        /// is not checked).
+        /// read in the current culture; the elastane keeps '.' as its items are written. Returns
+        /// null, with the first message in lblValidateMesaji, when the validator fails or another
+        /// definition holds the name (a name kept unchanged on update is not checked).
         /// </summary>
         private TBL_IPLIK_TANIM iplikOlustur(string eskiTanim)
         {

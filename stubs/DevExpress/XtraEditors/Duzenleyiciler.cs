@@ -245,7 +245,6 @@ namespace DevExpress.XtraEditors
             if (istem == null) return;
             istem.Text = ((RepositoryItemButtonEdit)Properties).NullText;
             istem.Visible = istem.Text != "" && Ic.Text == "" && (Yazilamaz || !odakta);
-            Ic.Invalidate(true);
         }
 
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
