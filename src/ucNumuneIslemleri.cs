@@ -374,6 +374,7 @@ namespace ZalteNor
         /// </summary>
         private void BtnGuncelle_Click(object sender, EventArgs e)
         {
+            lblValidateMesaji.Text = "";
             try
             {
                 var numune = db.TBL_NUMUNELER.Find(int.Parse(Txtid.Text));

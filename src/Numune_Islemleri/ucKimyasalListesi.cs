@@ -164,7 +164,7 @@ namespace ZalteNor.Numune_Islemleri
                 else
                 {
                     lblValidate.ForeColor = Color.Tomato;
-                    lblValidate.Text = "Lütfen Farklı Bir Proses Adı Giriniz. Mükerrer Kayıt Yapılamaz!";
+                    lblValidate.Text = "Lütfen Farklı Bir Kimyasal Adı Giriniz. Mükerrer Kayıt Yapılamaz!";
                 }
             }
         }

@@ -80,6 +80,15 @@ namespace ZalteNor.Tests
             Assert.Equal(id, Bul(yeniAd));
             Assert.Equal(tur + " Güncellendi.", Mesaj);
             Assert.Equal("Listeye Ekle", Ekle.Text);
+
+            string baska = ModulEkrani.Ad(tur);
+            AdEkle(baska);
+            SatiriSec(id);
+            Alan<BarButtonItem>("barBtnDuzenle").PerformClick();
+            Metin.Text = baska;
+            Ekle.PerformClick();
+            Assert.StartsWith("Lütfen Farklı Bir " + tur + " Adı Giriniz.", Mesaj);
+            Assert.Equal(id, Bul(yeniAd));
         }
 
         [Fact]

@@ -276,7 +276,7 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get => base.Text;
-            set { Kutu.SelectedIndex = Kutu.FindStringExact(value); base.Text = value; }
+            set { Kutu.SelectedIndex = Kutu.FindStringExact(value); base.Text = value; Istem(); }
         }
 
         ComboBox Kutu => (ComboBox)Ic;
