@@ -117,7 +117,7 @@ namespace ZalteNor.Tests
             Assert.Equal((short)150, Oku(kayitli).MAMULEN);
 
             Alan<TextEdit>("TxtMamulEn").Text = "160";
-            using (var m = MesajKutusu.Yanitla(DialogResult.No, DialogResult.OK))
+            using (MesajKutusu.Yanitla(DialogResult.No, DialogResult.OK))
                 Alan<SimpleButton>("BtnGuncelle").PerformClick();
             Assert.Equal("", Alan<LabelControl>("lblValidateMesaji").Text);
             Assert.Equal((short)160, Oku(kayitli).MAMULEN);
