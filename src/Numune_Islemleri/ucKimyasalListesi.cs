@@ -1,6 +1,7 @@
 using ZalteNor.Model;
 using System;
 using System.Collections.Generic;
+using System.Data.Entity;
 using System.Data.Entity.Validation;
 using System.Drawing;
 using System.Linq;
@@ -117,6 +118,8 @@ namespace ZalteNor.Numune_Islemleri
                         }
                         catch (DbEntityValidationException ex)
                         {
+                            foreach (var entry in db.ChangeTracker.Entries<TBL_KIMYASALLISTESI>().Where(x => x.State == EntityState.Added).ToList())
+                                entry.State = EntityState.Detached;
                             MessageBox.Show("Hata Mesajı : " + ex, "System Hatası", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         }
                     }
@@ -178,6 +181,7 @@ namespace ZalteNor.Numune_Islemleri
 
         private void btnYeniKayitAc_Click(object sender, EventArgs e)
         {
+            btnListeyeYeniKimyasalEkle.Text = "Listeye Ekle";
             btnListeyeYeniKimyasalEkle.Enabled = true;
             txtYeniKimyasalAdi.Enabled = true;
             // Clears any name copied from the grid so the user starts a new entry.
@@ -219,6 +223,8 @@ namespace ZalteNor.Numune_Islemleri
                 }
                 catch (Exception)
                 {
+                    foreach (var entry in db.ChangeTracker.Entries<TBL_KIMYASALLISTESI>().Where(x => x.State == EntityState.Deleted).ToList())
+                        entry.State = EntityState.Unchanged;
                     MessageBox.Show("Bu Kimyasala Ait Alt Kayıtlar Bulunmaktadır. Bu Nedenle Önce Alt Kayıtları Silmelisiniz.", "Silme İşlemi Başarısız!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
