@@ -190,9 +190,7 @@ namespace ZalteNor.DokumaMamulMaliyet
         {
             int kontrol = 0;
 
-            // Contains is a substring match. Any existing definition that includes the given text
-            // counts as a duplicate, not only an exact match.
-            List<TBL_IPLIK_TANIM> ayniKayitVarMi = db.TBL_IPLIK_TANIM.Where(a => a.IPLIK_TANIMI.Contains(eklenecekOlan)).ToList();
+            List<TBL_IPLIK_TANIM> ayniKayitVarMi = db.TBL_IPLIK_TANIM.Where(a => a.IPLIK_TANIMI == eklenecekOlan).ToList();
 
             // Returns 1 when at least one match exists and 0 when none does.
             if (ayniKayitVarMi.Count != 0)

@@ -57,15 +57,13 @@ namespace ZalteNor.Numune_Islemleri
             }
         }
         /// <summary>
-        /// Returns 1 when any stored name contains the given text, and 0 otherwise. This is a
-        /// substring match, so typing "Asit" counts as a duplicate if "Sülfürik Asit" already
-        /// exists.
+        /// Returns 1 when a stored name equals the given text, and 0 otherwise.
         /// </summary>
         public int ayniKayitVarMi(string eklenecekOlan)
         {
             int donusDegeri = 0;
 
-            List<TBL_KIMYASALLISTESI> link = db.TBL_KIMYASALLISTESI.Where(a => a.KIMYASALADI.Contains(eklenecekOlan)).ToList();
+            List<TBL_KIMYASALLISTESI> link = db.TBL_KIMYASALLISTESI.Where(a => a.KIMYASALADI == eklenecekOlan).ToList();
             if (link.Count != 0)
             {
                 donusDegeri = 1;
@@ -139,8 +137,8 @@ namespace ZalteNor.Numune_Islemleri
             }
             else
             {
-                // The rename path runs the same containment check, so renaming a row to its own
-                // unchanged name is reported as a duplicate.
+                // The rename path runs the same check, so renaming a row to its own unchanged name
+                // is reported as a duplicate.
                 if (ayniKayitVarMi(txtYeniKimyasalAdi.Text) != 1)
                 {
 

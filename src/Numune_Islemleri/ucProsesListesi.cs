@@ -66,16 +66,15 @@ namespace ZalteNor.Numune_Islemleri
             prosesListesiGridControl.DataSource = (from s in db.TBL_PROSESLISTESI select new { s.ID,s.PROSES_ADI}).ToList();
         }        
         /// <summary>
-        /// Returns 1 if any stored process name contains the given text, otherwise 0. Both the add
+        /// Returns 1 if any stored process name equals the given text, otherwise 0. Both the add
         /// and the update path treat 1 as a duplicate.
         /// </summary>
         public int ayniKayitVarMi(string eklenecekOlan)
         {
             int sonuc = 0;
-            // Contains is a substring match, so a name that is part of an existing name, or
-            // contains one, counts as taken. An empty string matches every row, which is why the
-            // add branch checks for empty text before calling this.
-            var ayniKayitVarMi = db.TBL_PROSESLISTESI.Where(a => a.PROSES_ADI.Contains(eklenecekOlan)).ToList();
+            // Only an exact name match counts as taken. The add branch checks for empty text
+            // before calling this.
+            var ayniKayitVarMi = db.TBL_PROSESLISTESI.Where(a => a.PROSES_ADI == eklenecekOlan).ToList();
             if (ayniKayitVarMi.Count != 0)
             {
                 sonuc = 1;
@@ -141,6 +140,12 @@ namespace ZalteNor.Numune_Islemleri
                         // so it must be set before Düzenle is used. Find returns null if that row
                         // was deleted meanwhile.
                         var guncellenecekProses = db.TBL_PROSESLISTESI.Find(secilenProsesID);
+                        if (guncellenecekProses == null)
+                        {
+                            lblValidate.ForeColor = Color.Tomato;
+                            lblValidate.Text = "Güncellenecek Proses Bulunamadı.";
+                            return;
+                        }
                         guncellenecekProses.PROSES_ADI = txtYeniProsesAdi.Text;
                         db.SaveChanges();
                         lblValidate.ForeColor = Color.Green;
@@ -187,6 +192,10 @@ namespace ZalteNor.Numune_Islemleri
                 }
                 catch (Exception)
                 {
+                    foreach (var girdi in db.ChangeTracker.Entries().Where(x => x.State == System.Data.Entity.EntityState.Deleted).ToList())
+                    {
+                        girdi.State = System.Data.Entity.EntityState.Unchanged;
+                    }
                     MessageBox.Show("Bu Prosese Ait Alt Kayıtlar Bulunmaktadır. Bu Nedenle Önce Alt Kayıtları Silmelisiniz.", "Silme İşlemi Başarısız!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }

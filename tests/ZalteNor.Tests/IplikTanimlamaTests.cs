@@ -121,7 +121,7 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Ayni_tanim_ikinci_kez_kaydedilmez()
+        public void Ayni_tanim_ikinci_kez_kaydedilmez_tanimin_parcasi_kaydedilir()
         {
             string tanim = YeniAd();
             IplikKaydet(tanim, "30+32");
@@ -130,6 +130,9 @@ namespace ZalteNor.Tests
             Assert.Equal("Lütfen Farklı Bir İplik Tanımı Giriniz. Mükerrer Kayıt Yapılamaz!", Mesaj);
             using (var db = new DboNumuneTakipEntities())
                 Assert.Equal(1, db.TBL_IPLIK_TANIM.Count(a => a.IPLIK_TANIMI == tanim));
+
+            IplikKaydet(tanim.Substring(5), "20+22");
+            Assert.NotNull(Oku(tanim.Substring(5)));
         }
 
         [Fact]

@@ -53,16 +53,17 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Bos_ad_ve_var_olan_adin_parcasi_reddedilir()
+        public void Bos_ad_ve_var_olan_ad_reddedilir_adin_parcasi_eklenir()
         {
             AdEkle("");
             Assert.Equal(tur + " Adı Boş Geçilemez.", Mesaj);
 
             string ad = ModulEkrani.Ad(tur);
             AdEkle(ad);
-            AdEkle(ad.Substring(2));
+            AdEkle(ad);
             Assert.Equal("Lütfen Farklı Bir " + tur + " Adı Giriniz. Mükerrer Kayıt Yapılamaz!", Mesaj);
-            Assert.Null(Bul(ad.Substring(2)));
+            AdEkle(ad.Substring(2));
+            Assert.NotNull(Bul(ad.Substring(2)));
         }
 
         [Fact]
