@@ -20,17 +20,22 @@ namespace ZalteNor
         {
             // Only the first role id is used; an empty call throws IndexOutOfRangeException.
             kullaniciRolId = rolID[0];
-            var db = new Model.DboNumuneTakipEntities();
-            var query = db.TBL_ROLYETKILERI.Where(item => item.ROLID == kullaniciRolId);
-            // Replaces the whole list, so menus from a previous role never remain.
-            yetkiliMenuler = query.ToList();
+            using (var db = new Model.DboNumuneTakipEntities())
+            {
+                var query = db.TBL_ROLYETKILERI.Where(item => item.ROLID == kullaniciRolId);
+                // Replaces the whole list, so menus from a previous role never remain.
+                yetkiliMenuler = query.ToList();
+            }
         }
 
         public static bool YetkiliMiKontrolet(int kulID)
         {
             kullaniciId = kulID;
-            var db = new Model.DboNumuneTakipEntities();
-            var kontrol = db.TBL_KULLANICILAR.Where(item => item.ID == kullaniciId).Select(item => item.YETKILIMI).ToList();
+            List<bool> kontrol;
+            using (var db = new Model.DboNumuneTakipEntities())
+            {
+                kontrol = db.TBL_KULLANICILAR.Where(item => item.ID == kullaniciId).Select(item => item.YETKILIMI).ToList();
+            }
             // An unknown user id yields no row and counts as not authorised.
             if (kontrol.Count != 0)
             {
