@@ -58,6 +58,9 @@ namespace ZalteNor
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "Kayıt Hatası", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                db.TBL_PROSESDETAYLARI.Remove(tablo);
+                sonGrupID = grupID;
+                return;
             }
             DialogResult sonuc = MessageBox.Show("Veriler Kaydedildi. Yeni Kimyasal Eklemek İstiyor Musunuz?", "Kayıt Bilgisi", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 
@@ -65,8 +68,8 @@ namespace ZalteNor
             {
                 cmbKimyasalAdi1.Text = "";
                 txtKimyasalDegeri.Text = "";
-                // This runs even if the detail save failed. The next chemical still joins the same
-                // group.
+                // This runs only after the detail save succeeded. The next chemical still joins the
+                // same group.
                 sonGrupID = tablo.GRUP_ID;
             }
             else
