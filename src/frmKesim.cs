@@ -9,6 +9,7 @@ namespace ZalteNor
         public frmKesim()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
         DboNumuneTakipEntities db = new DboNumuneTakipEntities();
         public int prosesGrupID { get; set; }
