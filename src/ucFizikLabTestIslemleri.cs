@@ -9,6 +9,7 @@ using FluentValidation.Results;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data.Entity;
 using System.Data.Entity.Validation;
 using System.Linq;
 using System.Windows.Forms;
@@ -211,7 +212,15 @@ namespace ZalteNor
                     // `Add` followed by `SaveChanges` assigns the new `ID`. The list reload then
                     // shows the record at the top.
                     db.TBL_FIZIKLABTEST.Add(kaydet);
-                    db.SaveChanges();
+                    try
+                    {
+                        db.SaveChanges();
+                    }
+                    catch
+                    {
+                        db.Entry(kaydet).State = EntityState.Detached;
+                        throw;
+                    }
                     lblValidateMesaji.ForeColor = System.Drawing.Color.Green;
                     lblValidateMesaji.Text = "Test Verileri Başarıyla Kaydedildi";
                     formuTemizle();
@@ -223,9 +232,12 @@ namespace ZalteNor
             }
             catch (DbEntityValidationException ex)
             {
-                // Only entity validation errors are caught here. Other database exceptions
-                // propagate to the caller.
+                // Entity validation errors are reported here in full.
                 MessageBox.Show("Hata Mesajı : " + ex, "System Hatası", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Hata Mesajı : " + ex.Message, "System Hatası", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
         }
@@ -263,7 +275,7 @@ namespace ZalteNor
                     txtElastikiyetCozgu.Text = testGridView.GetRowCellValue(rowHandle, "ELASTIKIYET_COZGU").ToString();                    
                     // `ACIKLAMA` may be null in the table, so it is checked before calling
                     // `ToString`.
-                    if (testGridView.GetRowCellValue(testGridView.FocusedRowHandle, "ACIKLAMA") != null)
+                    if (testGridView.GetRowCellValue(rowHandle, "ACIKLAMA") != null)
                     {
                         txtAciklama.Text = testGridView.GetRowCellValue(rowHandle, "ACIKLAMA").ToString();
                     }
@@ -280,7 +292,9 @@ namespace ZalteNor
 
         private void barBtnDuzenle_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            DateTime tarih = txtTarih.Value;
             yeniKayitAc();
+            txtTarih.Value = tarih;
             // Edit mode reuses the new-record setup. Save is then swapped for Update, so
             // `btnGuncelle_Click` writes to the record chosen by `secilenTestID`.
             txtPersonelAdi.Text = personel;
@@ -302,8 +316,11 @@ namespace ZalteNor
                     // `testGridView_MouseDown`. Delete and update act on that ID, not on the row
                     // that currently has focus.
                     TBL_FIZIKLABTEST sil = db.TBL_FIZIKLABTEST.Find(secilenTestID);
-                    db.TBL_FIZIKLABTEST.Remove(sil);
-                    db.SaveChanges();
+                    if (sil != null)
+                    {
+                        db.TBL_FIZIKLABTEST.Remove(sil);
+                        db.SaveChanges();
+                    }
                 }
                 catch (DbEntityValidationException ex)
                 {
@@ -335,9 +352,9 @@ namespace ZalteNor
             try
             {
                 // The entity returned here is tracked, so the assignments below mark it as
-                // modified. On a validation failure those changes stay pending in the shared
-                // context.
+                // modified. On a validation failure the entity is reloaded from the database.
                 TBL_FIZIKLABTEST kaydet = db.TBL_FIZIKLABTEST.Find(secilenTestID);
+                if (kaydet == null) return;
                 kaydet.KULLANICI = personel;
                 kaydet.MUSTERI_ADI = txtMusteriAdi.Text;
                 kaydet.TIP_ADI = txtTipAdi.Text;
@@ -361,6 +378,7 @@ namespace ZalteNor
 
                 if (!results.IsValid)
                 {
+                    db.Entry(kaydet).Reload();
                     foreach (ValidationFailure item in results.Errors)
                     {
                         errors.Add(item.ErrorMessage);
@@ -390,9 +408,10 @@ namespace ZalteNor
         {
             // Only a right-click opens the Edit/Delete menu.
             if (e.Button != MouseButtons.Right) return;
-            int rowHandle = testGridView.FocusedRowHandle;
+            int rowHandle = testGridView.CalcHitInfo(e.Location).RowHandle;
             if (rowHandle >= 0)
             {
+                testGridView.FocusedRowHandle = rowHandle;
                 this.popupMenu1.ShowPopup(barManager1, new System.Drawing.Point(System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y));
                 // The ID cell is read as text and then parsed. The hidden `colID` column must
                 // remain in the view for this to work.

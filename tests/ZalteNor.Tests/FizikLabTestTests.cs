@@ -44,17 +44,26 @@ namespace ZalteNor.Tests
             Alan<TextEdit>("txtMusteriAdi").Text = musteri;
         }
 
-        // A record in the list, right-clicked as the user does before Düzenle or Sil.
-        int KayitSagTikla()
+        int Kaydet(string musteri, DateTime tarih)
         {
-            string musteri = YeniMusteri();
             Tikla("btnYeniTestKaydi");
             Doldur(musteri);
+            Alan<DateTimePicker>("txtTarih").Value = tarih;
             Tikla("btnTestKaydet");
-            int id = Oku(musteri).ID;
-            ModulEkrani.SatiriSec(ekran, "testGridView", id);
-            typeof(ucFizikLabTestIslemleri).GetMethod("testGridView_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(ekran, new object[] { null, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+            return Oku(musteri).ID;
+        }
+
+        // A record of three days ago, right-clicked as the user does before Düzenle or Sil, while a
+        // newer record above it has the focus.
+        int KayitSagTikla()
+        {
+            int id = Kaydet(YeniMusteri(), DateTime.Today.AddDays(-3));
+            Kaydet(YeniMusteri(), DateTime.Today);
+            Alan<GridView>("testGridView").FocusedRowHandle = 0;
+            var tablo = Alan<GridControl>("testGridControl").Controls.OfType<DataGridView>().Single();
+            var satir = tablo.GetRowDisplayRectangle(1, false);
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(tablo, new object[] { new MouseEventArgs(MouseButtons.Right, 1, satir.X + satir.Width / 2, satir.Y + satir.Height / 2, 0) });
             return id;
         }
 
@@ -96,7 +105,7 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Duzenle_sonra_Guncelle_sag_tiklanan_kaydi_degistirir()
+        public void Duzenle_sonra_Guncelle_sag_tiklanan_kaydi_degistirir_tarihini_korur()
         {
             int id = KayitSagTikla();
             Alan<BarButtonItem>("barBtnDuzenle").PerformClick();
@@ -104,8 +113,36 @@ namespace ZalteNor.Tests
             Tikla("btnGuncelle");
 
             using (var db = new DboNumuneTakipEntities())
+            {
                 Assert.Equal("77", db.TBL_FIZIKLABTEST.Find(id).WIRA_ATKI);
-            Assert.Equal("77", Alan<GridView>("testGridView").GetFocusedRowCellValue("WIRA_ATKI"));
+                Assert.Equal(DateTime.Today.AddDays(-3), db.TBL_FIZIKLABTEST.Find(id).TARIH.Date);
+            }
+            Assert.Equal("77", Alan<GridView>("testGridView").GetRowCellValue(1, "WIRA_ATKI"));
+        }
+
+        [Fact]
+        public void Reddedilen_guncelleme_sonraki_kayitla_yazilmaz()
+        {
+            KayitSagTikla();
+            Alan<BarButtonItem>("barBtnDuzenle").PerformClick();
+            Alan<TextEdit>("txtRenk").Text = "";
+            Tikla("btnGuncelle");
+            Assert.Equal("Renk Bilgisi Boş Geçilemez!", Mesaj);
+
+            Tikla("btnFormuTemizle");
+            Kaydet(YeniMusteri(), DateTime.Today);
+            Assert.Empty(new DboNumuneTakipEntities().TBL_FIZIKLABTEST.Where(a => a.RENK == ""));
+        }
+
+        [Fact]
+        public void Bos_alanda_acilan_menunun_Sil_ve_Duzenle_komutlari_kayit_secilmeden_bir_sey_degistirmez()
+        {
+            int sayi = new DboNumuneTakipEntities().TBL_FIZIKLABTEST.Count();
+            using (MesajKutusu.Yanitla(DialogResult.Yes))
+                Alan<BarButtonItem>("barBtnSil").PerformClick();
+            Alan<BarButtonItem>("barBtnDuzenle").PerformClick();
+            Tikla("btnGuncelle");
+            Assert.Equal(sayi, new DboNumuneTakipEntities().TBL_FIZIKLABTEST.Count());
         }
 
         [Fact]

@@ -68,6 +68,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         internal GridHitInfo(GridHitTest t) { HitTest = t; }
         public GridHitTest HitTest { get; }
+        public int RowHandle { get; internal set; }
     }
 }
 
@@ -220,6 +221,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(odak, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(odak, column);
         public int[] GetSelectedRows() => odak == Yok ? new int[0] : new[] { odak };
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var p = G.PointToClient(gc.PointToScreen(pt));
+            var h = G.HitTest(p.X, p.Y);
+            return new GridHitInfo(Isabet(h)) { RowHandle = h.RowIndex < 0 ? Yok : Tutamac(h.RowIndex) };
+        }
 
         static string Metin(S id) => GridLocalizer.Active.GetLocalizedString(id);
         PropertyDescriptor Ozellik(string alan) => alan == null ? null : ozellikler?.Find(alan, true);
@@ -277,20 +284,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             G.MouseDown += (s, e) =>
             {
-                var h = G.HitTest(e.X, e.Y);
-                if (e.Button == MouseButtons.Right && h.RowIndex >= 0) Odakla(Tutamac(h.RowIndex));
+                // The view's MouseDown comes before the grid's own handling, so a right-click focuses
+                // its row only after it.
                 var a = Cevir(G, e);
                 MouseDown?.Invoke(this, a);
                 gc.Fare(a, true);
+                var h = G.HitTest(e.X, e.Y);
+                if (e.Button == MouseButtons.Right && h.RowIndex >= 0) Odakla(Tutamac(h.RowIndex));
             };
             G.MouseUp += (s, e) =>
             {
                 gc.Fare(Cevir(G, e), false);
                 if (e.Button != MouseButtons.Right) return;
                 var h = G.HitTest(e.X, e.Y);
-                Menu(h.Type == DataGridViewHitTestType.ColumnHeader ? GridHitTest.Column : h.RowIndex < 0 ? GridHitTest.EmptyRow
-                    : Tutamac(h.RowIndex) < 0 ? GridHitTest.Row : h.Type == DataGridViewHitTestType.RowHeader ? GridHitTest.RowIndicator
-                    : GridHitTest.RowCell, Kolon(h.ColumnIndex), G, e.Location);
+                Menu(Isabet(h), Kolon(h.ColumnIndex), G, e.Location);
             };
             G.DoubleClick += (s, e) => gc.CiftTik();
             G.ColumnWidthChanged += (s, e) => Yerlestir();
@@ -322,6 +329,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             Duzen();
         }
+
+        GridHitTest Isabet(DataGridView.HitTestInfo h) =>
+            h.Type == DataGridViewHitTestType.ColumnHeader ? GridHitTest.Column : h.RowIndex < 0 ? GridHitTest.EmptyRow
+            : Tutamac(h.RowIndex) < 0 ? GridHitTest.Row : h.Type == DataGridViewHitTestType.RowHeader ? GridHitTest.RowIndicator
+            : GridHitTest.RowCell;
 
         MouseEventArgs Cevir(Control k, MouseEventArgs e)
         {
