@@ -189,9 +189,8 @@ namespace ZalteNor
             // checked in btnKayitIptal_Click.
             if (btnYetkileriKaydet.Text != "Güncelle")
             {
-                // Only the role ID is checked here. The form name may still be null if nothing was
-                // picked in the combo.
-                if (txtSecilenRolID.Text != "")
+                // Both the role ID and a form name picked in the combo must be present.
+                if (txtSecilenRolID.Text != "" && !string.IsNullOrEmpty(txtFormAdi.Text))
                 {
                     TBL_ROLYETKILERI rolYetkileri = new TBL_ROLYETKILERI();
                     rolYetkileri.ROLID = int.Parse(txtSecilenRolID.Text);
@@ -204,7 +203,8 @@ namespace ZalteNor
                     db.SaveChanges();
                     lblRolYetkiKayitValidate.ForeColor = Color.Green;
                     lblRolYetkiKayitValidate.Text = "Role Ait Form Yetkileri Kaydedildi.";
-                    rolYetkileriGridControl.DataSource = db.TBL_ROLYETKILERI.Where(a => a.ROLID == secilenRolId).ToList();
+                    kayitliYetkiler = db.TBL_ROLYETKILERI.Where(a => a.ROLID == secilenRolId).ToList();
+                    rolYetkileriGridControl.DataSource = kayitliYetkiler.ToList();
                     formAlanlariniKapatTemizle();
                 }
                 else
@@ -227,7 +227,7 @@ namespace ZalteNor
                 lblRolYetkiKayitValidate.Text = "Role Yetkileri Güncellendi.";
                 // Restoring the caption returns the button to insert mode for the next click.
                 btnYetkileriKaydet.Text = "Rol Yetkilerini Kaydet";
-                btnYeniKayitAc.Enabled = true;
+                yetkiKontrolu();
                 rolYetkileriGridControl.DataSource = db.TBL_ROLYETKILERI.Where(a => a.ROLID == secilenRolId).ToList();
                 formAlanlariniKapatTemizle();
             }
@@ -282,6 +282,7 @@ namespace ZalteNor
                 formAlanlariniKapatTemizle();
                 btnYetkileriKaydet.Text = "Rol Yetkilerini Kaydet";
                 btnKayitIptal.Enabled = false;
+                yetkiKontrolu();
             }
         }
 
@@ -307,15 +308,21 @@ namespace ZalteNor
             result = MessageBox.Show("Kaydı Silmek İstediğinizden Emin Misiniz?", "Dikkat Silme İşlemi", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
+                TBL_ROLYETKILERI rolSil = null;
                 try
                 {
-                    TBL_ROLYETKILERI rolSil = db.TBL_ROLYETKILERI.Find(secilenRolYetkileriID);
+                    rolSil = db.TBL_ROLYETKILERI.Find(secilenRolYetkileriID);
                     db.TBL_ROLYETKILERI.Remove(rolSil);
                     db.SaveChanges();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    MessageBox.Show("Bu Teste Ait Alt Kayıtlar Bulunmaktadır. Bu Nedenle Önce Alt Kayıtları Silmelisiniz.", "Silme İşlemi Başarısız!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    if (rolSil != null)
+                        db.Entry(rolSil).State = System.Data.Entity.EntityState.Unchanged;
+                    string mesaj = ex is System.Data.Entity.Infrastructure.DbUpdateException
+                        ? "Bu Teste Ait Alt Kayıtlar Bulunmaktadır. Bu Nedenle Önce Alt Kayıtları Silmelisiniz.\n" + ex.GetBaseException().Message
+                        : ex.GetBaseException().Message;
+                    MessageBox.Show(mesaj, "Silme İşlemi Başarısız!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             else

@@ -78,6 +78,9 @@ namespace ZalteNor.Tests
             Tikla("btnYeniKayitAc");
             var formAdi = Alan<ComboBoxEdit>("txtFormAdi");
             Assert.Equal(new[] { "Kimyasal Listesi", "Proses Listesi" }, formAdi.Controls.OfType<ComboBox>().Single().Items.Cast<string>());
+            Tikla("btnYetkileriKaydet");
+            Assert.Equal("Form Adı, Rol ID ve Rol Adı Boş Geçilemez.", Alan<LabelControl>("lblRolYetkiKayitValidate").Text);
+            Assert.Equal(1, Yetkiler.RowCount);
 
             formAdi.Text = "Proses Listesi";
             Alan<CheckEdit>("ceGorebilir").Checked = true;
@@ -87,10 +90,12 @@ namespace ZalteNor.Tests
             var yeni = new DboNumuneTakipEntities().TBL_ROLYETKILERI.Single(a => a.ROLID == rolID && a.FORM_ADI == "Proses Listesi");
             Assert.Equal(new bool?[] { true, false, false, true }, new[] { yeni.GOREBILIR, yeni.EKLEYEBILIR, yeni.DUZENLEYEBILIR, yeni.SILEBILIR });
             Assert.Equal(2, Yetkiler.RowCount);
+            Tikla("btnYeniKayitAc");
+            Assert.Equal(new[] { "Kimyasal Listesi" }, formAdi.Controls.OfType<ComboBox>().Single().Items.Cast<string>());
         }
 
         [Fact]
-        public void Secilen_yetkinin_form_adi_gorunur_Duzenle_sonra_Guncelle_yetkileri_degistirir()
+        public void Secilen_yetkinin_form_adi_gorunur_Duzenle_sonra_Guncelle_yetkileri_degistirir_Iptal_yeni_kaydi_acar()
         {
             YetkiSagTikla();
             Assert.Equal("Numune İşlemleri", Alan<ComboBoxEdit>("txtFormAdi").Text);
@@ -103,6 +108,11 @@ namespace ZalteNor.Tests
             Assert.Equal(new bool?[] { true, false, true, false }, new[] { y.GOREBILIR, y.EKLEYEBILIR, y.DUZENLEYEBILIR, y.SILEBILIR });
             Assert.Equal("Role Yetkileri Güncellendi.", Alan<LabelControl>("lblRolYetkiKayitValidate").Text);
             Assert.Equal("Rol Yetkilerini Kaydet", Alan<SimpleButton>("btnYetkileriKaydet").Text);
+
+            YetkiSagTikla();
+            Alan<BarButtonItem>("barBtnDuzenle").PerformClick();
+            Tikla("btnKayitIptal");
+            Assert.True(Alan<SimpleButton>("btnYeniKayitAc").Enabled);
         }
 
         [Fact]
