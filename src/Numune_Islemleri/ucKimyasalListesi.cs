@@ -147,6 +147,12 @@ namespace ZalteNor.Numune_Islemleri
                         // Find uses the ID last stored by a row focus change or a right click, so
                         // the rename applies to that row.
                         TBL_KIMYASALLISTESI updateKimyasal = db.TBL_KIMYASALLISTESI.Find(secilenKimyasalID);
+                        if (updateKimyasal == null)
+                        {
+                            lblValidate.ForeColor = Color.Tomato;
+                            lblValidate.Text = "Güncellenecek Kimyasal Bulunamadı.";
+                            return;
+                        }
                         updateKimyasal.KIMYASALADI = txtYeniKimyasalAdi.Text;
                         db.SaveChanges();
                         lblValidate.ForeColor = Color.Green;

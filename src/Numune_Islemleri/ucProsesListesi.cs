@@ -110,6 +110,8 @@ namespace ZalteNor.Numune_Islemleri
                         }
                         catch (System.Data.Entity.Validation.DbEntityValidationException error)
                         {
+                            foreach (var girdi in db.ChangeTracker.Entries().Where(x => x.State == System.Data.Entity.EntityState.Added).ToList())
+                                girdi.State = System.Data.Entity.EntityState.Detached;
                             MessageBox.Show("Hata Mesajı : " + error, "System Hatası", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
@@ -229,6 +231,7 @@ namespace ZalteNor.Numune_Islemleri
         {
             txtYeniProsesAdi.Text = "";
             txtYeniProsesAdi.Enabled = true;
+            btnListeyeYeniProsesEkle.Text = "Listeye Ekle";
             btnListeyeYeniProsesEkle.Enabled = true;
         }
 

@@ -67,7 +67,7 @@ namespace ZalteNor.Tests
         }
 
         [Fact]
-        public void Duzenle_sonra_Guncelle_adi_degistirir()
+        public void Duzenle_sonra_Guncelle_adi_degistirir_Yeni_Kayit_Ac_eklemeye_doner()
         {
             string ad = ModulEkrani.Ad(tur), yeniAd = ModulEkrani.Ad(tur);
             AdEkle(ad);
@@ -89,6 +89,11 @@ namespace ZalteNor.Tests
             Metin.Text = baska;
             Ekle.PerformClick();
             Assert.StartsWith("Lütfen Farklı Bir " + tur + " Adı Giriniz.", Mesaj);
+            Assert.Equal(id, Bul(yeniAd));
+
+            string yeni = ModulEkrani.Ad(tur);
+            AdEkle(yeni);
+            Assert.NotNull(Bul(yeni));
             Assert.Equal(id, Bul(yeniAd));
         }
 
