@@ -17,6 +17,7 @@ namespace ZalteNor
         public FrmDecoFast()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
         private void btnDecofastKaydet_Click(object sender, System.EventArgs e)
         {

@@ -15,6 +15,7 @@ namespace ZalteNor
         public FrmJetBoya()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
         private void btnJetBoyaKaydet_Click(object sender, System.EventArgs e)
         {

@@ -9,6 +9,7 @@ namespace ZalteNor
         public FrmJetFixe()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
 
         DboNumuneTakipEntities db = new DboNumuneTakipEntities();

@@ -9,6 +9,7 @@ namespace ZalteNor
         public FrmKade()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
 
         DboNumuneTakipEntities db = new DboNumuneTakipEntities();

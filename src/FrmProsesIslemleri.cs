@@ -39,6 +39,7 @@ namespace ZalteNor
         public FrmProsesIslemleri()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
 
         /// <summary>

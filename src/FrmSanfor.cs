@@ -10,6 +10,7 @@ namespace ZalteNor
         public FrmSanfor()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
         public int prosesGrupID { get; set; }
         public int secilenProsesID { get; set; }

@@ -14,6 +14,7 @@ namespace ZalteNor
         public FrmYikama()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
 
         private void btnYikamaKaydet_Click(object sender, EventArgs e)

@@ -19,6 +19,7 @@ namespace ZalteNor
         public frmAltTambur()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
 
         /// <summary>

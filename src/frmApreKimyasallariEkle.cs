@@ -23,6 +23,7 @@ namespace ZalteNor
         public frmApreKimyasallariEkle()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
 
         private void btnApreKimyasalKaydet_Click(object sender, EventArgs e)

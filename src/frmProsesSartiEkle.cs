@@ -10,6 +10,7 @@ namespace ZalteNor
         public frmProsesSartiEkle()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
         public int prosesGrupID { get; set; }
         public string gelenProsesAdi { get; set; }

@@ -13,6 +13,7 @@ namespace ZalteNor
         public frmTestVeriGiris()
         {
             InitializeComponent();
+            this.Disposed += (s, e) => db.Dispose();
         }
 
         private void btnTestVeriKaydet_Click(object sender, EventArgs e)

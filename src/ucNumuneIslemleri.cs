@@ -401,6 +401,7 @@ namespace ZalteNor
                 ValidationResult sonuc = new NumuneFormValidator().Validate(numune);
                 if (!sonuc.IsValid)
                 {
+                    db.Dispose();
                     db = new DboNumuneTakipEntities();
                     lblValidateMesaji.ForeColor = System.Drawing.Color.Tomato;
                     lblValidateMesaji.Text = sonuc.Errors[0].ErrorMessage;
@@ -461,6 +462,7 @@ namespace ZalteNor
                 {
                     MessageBox.Show("Bu Numuneye Ait Alt Kayıtlar Bulunmaktadır. Bu Nedenle Önce Alt Kayıtları Silmelisiniz.", "Silme İşlemi Başarısız!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // The refused delete stays pending in the context, so a fresh context drops it.
+                    db.Dispose();
                     db = new DboNumuneTakipEntities();
 
                 }
