@@ -32,10 +32,10 @@ namespace ZalteNor
             {
                 if (item is LabelControl)
                 {
-                    LabelControl aa = (LabelControl)item;
+                    LabelControl label = (LabelControl)item;
                     yeni.GRUP_ID = yeniGrupID;
-                    yeni.ADI = aa.Text;
-                    switch (aa.Text)
+                    yeni.ADI = label.Text;
+                    switch (label.Text)
                     {
                         case "Hız":
                             yeni.DEGERI = txtYakmaHizi.Text;

@@ -20,40 +20,40 @@ namespace ZalteNor
         private void btnYikamaKaydet_Click(object sender, EventArgs e)
         {
             // ADI comes from txtGrupAdi, a GroupControl whose Text is its caption "Yıkama".
-            TBL_PROSESSGRUPLARI tbl = new TBL_PROSESSGRUPLARI
+            TBL_PROSESSGRUPLARI grup = new TBL_PROSESSGRUPLARI
             {
                 PROSES_ID = prosesGrupID,
                 ADI = txtGrupAdi.Text
             };
-            db.TBL_PROSESSGRUPLARI.Add(tbl);
+            db.TBL_PROSESSGRUPLARI.Add(grup);
             db.SaveChanges();
 
             // SaveChanges has just inserted the group, so its generated ID is now filled in and
             // each detail row can point to it.
-            int ID = tbl.ID;
+            int grupID = grup.ID;
 
-            TBL_PROSESDETAYLARI tlb2 = new TBL_PROSESDETAYLARI();
+            TBL_PROSESDETAYLARI detay = new TBL_PROSESDETAYLARI();
             // Only the form's direct children are visited. Both labels sit directly on the form,
             // not inside the txtGrupAdi group control.
             foreach (Control control in Controls)
             {
                 if (control is LabelControl)
                 {
-                    LabelControl lb = (LabelControl)control;
-                    tlb2.GRUP_ID = ID;
-                    tlb2.ADI = lb.Text;
+                    LabelControl label = (LabelControl)control;
+                    detay.GRUP_ID = grupID;
+                    detay.ADI = label.Text;
                     // These cases must match the labels' designer Text exactly. A renamed label
                     // still gets a row, but its DEGERI is not set here.
-                    switch (lb.Text)
+                    switch (label.Text)
                     {
                         case "Hız":
-                            tlb2.DEGERI = txtYikamaHizi.Text;
+                            detay.DEGERI = txtYikamaHizi.Text;
                             break;
                         case "Sıcaklık":
-                            tlb2.DEGERI = txtYikamaSicaklik.Text;
+                            detay.DEGERI = txtYikamaSicaklik.Text;
                             break;
                     }
-                    db.TBL_PROSESDETAYLARI.Add(tlb2);
+                    db.TBL_PROSESDETAYLARI.Add(detay);
                     db.SaveChanges();
                 }
             }

@@ -10,8 +10,8 @@ namespace ZalteNor
         // The conditions form that opened this one; "Hayır" closes it along with this form.
         public frmProsesSartiEkle prosesSartlariFormu { get; set; }
         private DevExpress.XtraEditors.TextEdit txtKimyasalDegeri;
-        private DevExpress.XtraEditors.LabelControl lblFerran;
-        private DevExpress.XtraEditors.LabelControl lblSma;
+        private DevExpress.XtraEditors.LabelControl lblDegeri;
+        private DevExpress.XtraEditors.LabelControl lblKimyasal;
         private DevExpress.XtraEditors.SimpleButton btnApreKimyasalKaydet;
         private DevExpress.XtraEditors.GroupControl txtGrupAdi;
         private DevExpress.XtraEditors.LookUpEdit cmbKimyasalAdi1;
@@ -102,8 +102,8 @@ namespace ZalteNor
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmApreKimyasallariEkle));
             this.txtKimyasalDegeri = new DevExpress.XtraEditors.TextEdit();
-            this.lblFerran = new DevExpress.XtraEditors.LabelControl();
-            this.lblSma = new DevExpress.XtraEditors.LabelControl();
+            this.lblDegeri = new DevExpress.XtraEditors.LabelControl();
+            this.lblKimyasal = new DevExpress.XtraEditors.LabelControl();
             this.btnApreKimyasalKaydet = new DevExpress.XtraEditors.SimpleButton();
             this.txtGrupAdi = new DevExpress.XtraEditors.GroupControl();
             this.cmbKimyasalAdi1 = new DevExpress.XtraEditors.LookUpEdit();
@@ -120,25 +120,25 @@ namespace ZalteNor
             this.txtKimyasalDegeri.Size = new System.Drawing.Size(145, 20);
             this.txtKimyasalDegeri.TabIndex = 1;
             // 
-            // lblFerran
+            // lblDegeri
             // 
-            this.lblFerran.Appearance.Font = new System.Drawing.Font("Open Sans Semibold", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.lblFerran.Appearance.Options.UseFont = true;
-            this.lblFerran.Location = new System.Drawing.Point(31, 74);
-            this.lblFerran.Name = "lblFerran";
-            this.lblFerran.Size = new System.Drawing.Size(47, 20);
-            this.lblFerran.TabIndex = 46;
-            this.lblFerran.Text = "Değeri";
+            this.lblDegeri.Appearance.Font = new System.Drawing.Font("Open Sans Semibold", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lblDegeri.Appearance.Options.UseFont = true;
+            this.lblDegeri.Location = new System.Drawing.Point(31, 74);
+            this.lblDegeri.Name = "lblDegeri";
+            this.lblDegeri.Size = new System.Drawing.Size(47, 20);
+            this.lblDegeri.TabIndex = 46;
+            this.lblDegeri.Text = "Değeri";
             // 
-            // lblSma
+            // lblKimyasal
             // 
-            this.lblSma.Appearance.Font = new System.Drawing.Font("Open Sans Semibold", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.lblSma.Appearance.Options.UseFont = true;
-            this.lblSma.Location = new System.Drawing.Point(13, 49);
-            this.lblSma.Name = "lblSma";
-            this.lblSma.Size = new System.Drawing.Size(65, 20);
-            this.lblSma.TabIndex = 44;
-            this.lblSma.Text = "Kimyasal";
+            this.lblKimyasal.Appearance.Font = new System.Drawing.Font("Open Sans Semibold", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lblKimyasal.Appearance.Options.UseFont = true;
+            this.lblKimyasal.Location = new System.Drawing.Point(13, 49);
+            this.lblKimyasal.Name = "lblKimyasal";
+            this.lblKimyasal.Size = new System.Drawing.Size(65, 20);
+            this.lblKimyasal.TabIndex = 44;
+            this.lblKimyasal.Text = "Kimyasal";
             // 
             // btnApreKimyasalKaydet
             // 
@@ -162,8 +162,8 @@ namespace ZalteNor
             this.txtGrupAdi.CaptionImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("txtGrupAdi.CaptionImageOptions.SvgImage")));
             this.txtGrupAdi.Controls.Add(this.cmbKimyasalAdi1);
             this.txtGrupAdi.Controls.Add(this.btnApreKimyasalKaydet);
-            this.txtGrupAdi.Controls.Add(this.lblFerran);
-            this.txtGrupAdi.Controls.Add(this.lblSma);
+            this.txtGrupAdi.Controls.Add(this.lblDegeri);
+            this.txtGrupAdi.Controls.Add(this.lblKimyasal);
             this.txtGrupAdi.Dock = System.Windows.Forms.DockStyle.Fill;
             this.txtGrupAdi.Location = new System.Drawing.Point(0, 0);
             this.txtGrupAdi.Name = "txtGrupAdi";

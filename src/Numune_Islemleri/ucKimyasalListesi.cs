@@ -63,8 +63,8 @@ namespace ZalteNor.Numune_Islemleri
         {
             int donusDegeri = 0;
 
-            List<TBL_KIMYASALLISTESI> link = db.TBL_KIMYASALLISTESI.Where(a => a.KIMYASALADI == eklenecekOlan).ToList();
-            if (link.Count != 0)
+            List<TBL_KIMYASALLISTESI> ayniKayitlar = db.TBL_KIMYASALLISTESI.Where(a => a.KIMYASALADI == eklenecekOlan).ToList();
+            if (ayniKayitlar.Count != 0)
             {
                 donusDegeri = 1;
             }
@@ -99,11 +99,11 @@ namespace ZalteNor.Numune_Islemleri
 
                         try
                         {
-                            TBL_KIMYASALLISTESI xx = new TBL_KIMYASALLISTESI
+                            TBL_KIMYASALLISTESI yeniKimyasalKaydi = new TBL_KIMYASALLISTESI
                             {
                                 KIMYASALADI = txtYeniKimyasalAdi.Text,
                             };
-                            db.TBL_KIMYASALLISTESI.Add(xx);
+                            db.TBL_KIMYASALLISTESI.Add(yeniKimyasalKaydi);
                             db.SaveChanges();
                             kimyasallariListele();
                             // Disabling the input after a save means another add needs "Yeni Kayıt
