@@ -306,8 +306,7 @@ namespace ZalteNor
 
         private void barBtnSil_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            DialogResult sec = DialogResult.None;
-            sec = MessageBox.Show("Kaydı Silmek İstediğinizden Emin Misiniz?", "Dikkat Silme İşlemi", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult sec = MessageBox.Show("Kaydı Silmek İstediğinizden Emin Misiniz?", "Dikkat Silme İşlemi", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (sec == DialogResult.Yes)
             {
                 try
@@ -412,7 +411,7 @@ namespace ZalteNor
             if (rowHandle >= 0)
             {
                 testGridView.FocusedRowHandle = rowHandle;
-                this.popupMenu1.ShowPopup(barManager1, new System.Drawing.Point(System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y));
+                this.popupMenu1.ShowPopup(barManager1, System.Windows.Forms.Control.MousePosition);
                 // The ID cell is read as text and then parsed. The hidden `colID` column must
                 // remain in the view for this to work.
                 secilenTestID = int.Parse(testGridView.GetRowCellValue(rowHandle, "ID").ToString());

@@ -220,7 +220,7 @@ namespace ZalteNor
             // Only a right-click on a data row opens the Edit/Delete menu.
             if (e.Button != MouseButtons.Right) return;
             if (kullaniciGridView.FocusedRowHandle >= 0)
-                popupMenu1.ShowPopup(barManager1, new Point(Control.MousePosition.X, Control.MousePosition.Y));
+                popupMenu1.ShowPopup(barManager1, Control.MousePosition);
             else
                 popupMenu1.HidePopup();
         }

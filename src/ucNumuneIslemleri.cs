@@ -446,8 +446,7 @@ namespace ZalteNor
         /// </summary>
         private void BarButtonSil_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DialogResult diyalog = DialogResult.None;
-            diyalog = MessageBox.Show("Kaydı Silmek İstediğinizden Emin Misiniz?", "Dikkat Silme İşlemi", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+            DialogResult diyalog = MessageBox.Show("Kaydı Silmek İstediğinizden Emin Misiniz?", "Dikkat Silme İşlemi", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (diyalog == DialogResult.Yes)
             {
                 try

@@ -258,7 +258,7 @@ namespace ZalteNor
                 int row = rolYetkileriGridView.FocusedRowHandle;
                 if (row >= 0)
                 {
-                    popupMenu1.ShowPopup(barManager1, new Point(Control.MousePosition.X, Control.MousePosition.Y));
+                    popupMenu1.ShowPopup(barManager1, Control.MousePosition);
                     // This records which rights row the edit and delete menu items act on.
                     secilenRolYetkileriID = int.Parse(rolYetkileriGridView.GetRowCellValue(row, "ID").ToString());
                 }
@@ -304,8 +304,7 @@ namespace ZalteNor
 
         private void barBtnSil_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DialogResult result = DialogResult.None;
-            result = MessageBox.Show("Kaydı Silmek İstediğinizden Emin Misiniz?", "Dikkat Silme İşlemi", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show("Kaydı Silmek İstediğinizden Emin Misiniz?", "Dikkat Silme İşlemi", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.Yes)
             {
                 TBL_ROLYETKILERI rolSil = null;

@@ -249,7 +249,7 @@ namespace ZalteNor.Numune_Islemleri
             int currentRow = kimyasalListesiGridView.FocusedRowHandle;
             if (currentRow >= 0)
             {
-                popupMenu1.ShowPopup(barManager1, new Point(Cursor.Position.X, Cursor.Position.Y));
+                popupMenu1.ShowPopup(barManager1, Cursor.Position);
                 secilenKimyasalID = int.Parse(kimyasalListesiGridView.GetRowCellValue(currentRow, "ID").ToString());
             }
             else

@@ -242,7 +242,7 @@ namespace ZalteNor.Numune_Islemleri
                 int hangisiSecili = prosesListesiGridView.FocusedRowHandle;
                 if (hangisiSecili >= 0)
                 {
-                    popupMenu1.ShowPopup(barManager1, new Point(Control.MousePosition.X, Control.MousePosition.Y));
+                    popupMenu1.ShowPopup(barManager1, Control.MousePosition);
                     // The ID is read again here so that the popup's Düzenle and Sil act on the row
                     // under the right-click, even if FocusedRowChanged has not fired.
                     this.secilenProsesID = Int32.Parse(prosesListesiGridView.GetRowCellValue(hangisiSecili, "ID").ToString());
