@@ -102,10 +102,12 @@ namespace ZalteNor
             }
             catch (Exception ex)
             {
+                // The failed row is dropped from the context so a later save does not retry it.
+                foreach (var girdi in db.ChangeTracker.Entries().Where(x => x.State == System.Data.Entity.EntityState.Added).ToList())
+                    girdi.State = System.Data.Entity.EntityState.Detached;
                 MessageBox.Show("hata : " + ex, "hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // The exception is rethrown after the message, so on a failed save the list is not
-                // refreshed and the inputs keep their text.
-                throw;
+                // On a failed save the list is not refreshed and the inputs keep their text.
+                return;
             }
             // Reloading the process list after the save makes the new row visible.
             ProsesListesi();

@@ -157,6 +157,7 @@ namespace ZalteNor
             TxtSonDurum.Text = string.Empty;
             dtpTarih.Text = string.Empty;
             numuneResim.Image = null;
+            resimYolu = null;
 
             // Clearing ends an add or edit, so the grid becomes selectable again.
             gridControl1.Enabled = true;
@@ -219,7 +220,7 @@ namespace ZalteNor
 
         /// <summary>
         /// Saves a new sample. The photo is read from resimYolu, which is set only when an image is
-        /// picked in numuneResim_Click, so a new record needs a picture chosen first.
+        /// picked in numuneResim_Click; without a picked image the sample is saved without a photo.
         /// </summary>
         private void BtnKaydet_Click(object sender, EventArgs e)
         {
@@ -228,13 +229,17 @@ namespace ZalteNor
             
             try
             {
-                FileStream fs = new FileStream(resimYolu, FileMode.Open, FileAccess.Read);
-                BinaryReader br = new BinaryReader(fs);
-                // The whole file is loaded into memory with an int cast, so a file larger than
-                // int.MaxValue bytes cannot be stored this way.
-                Byte[] rslm = br.ReadBytes((int)fs.Length);
-                br.Close();
-                fs.Close();
+                Byte[] rslm = null;
+                if (resimYolu != null)
+                {
+                    FileStream fs = new FileStream(resimYolu, FileMode.Open, FileAccess.Read);
+                    BinaryReader br = new BinaryReader(fs);
+                    // The whole file is loaded into memory with an int cast, so a file larger than
+                    // int.MaxValue bytes cannot be stored this way.
+                    rslm = br.ReadBytes((int)fs.Length);
+                    br.Close();
+                    fs.Close();
+                }
                 // A size that cannot be read stays 0, which the validator answers.
                 short.TryParse(TxtMamulEn.Text, out short mamulEn);
                 short.TryParse(TxtMamulGramaj.Text, out short mamulGramaj);
@@ -355,7 +360,7 @@ namespace ZalteNor
                     dtpTarih.Value = (DateTime)gridView1.GetRowCellValue(rowHandle, "TARIH");
                     txtDosyaYeri.Text = gridView1.GetRowCellValue(rowHandle, "DOSYAYERI").ToString();
                     // The photo is taken from the focused row rather than rowHandle. A null photo
-                    // stops the loop, and the previous image stays in the picture box.
+                    // empties the picture box and stops the loop.
                     if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "FOTOGRAF") != null)
                     {
                         rslm = (byte[])gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "FOTOGRAF");
@@ -364,7 +369,10 @@ namespace ZalteNor
 
                     }
                     else
+                    {
+                        numuneResim.Image = null;
                         break;
+                    }
                 }
             }
         }
@@ -517,6 +525,9 @@ namespace ZalteNor
         private void BarBtnProsesEkle_ItemClick(object sender, ItemClickEventArgs e)
         {
 
+            // With no sample at all there is no process window to open.
+            if (Txtid.Text == "" && !db.TBL_NUMUNELER.Any())
+                return;
             // Only one process window is kept. A closed or disposed one is recreated, and an open
             // one is just brought to the front.
             if (FrmProses == null || FrmProses.IsDisposed)
@@ -547,6 +558,9 @@ namespace ZalteNor
         private void GridControl1_DoubleClick(object sender, EventArgs e)
         {
             
+            // With no sample at all there is no process window to open.
+            if (Txtid.Text == "" && !db.TBL_NUMUNELER.Any())
+                return;
             if (FrmProses == null || FrmProses.IsDisposed)
             {
                 FrmProses = new FrmProsesIslemleri();

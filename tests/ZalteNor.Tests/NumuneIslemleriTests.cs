@@ -57,7 +57,7 @@ namespace ZalteNor.Tests
             zaman.Dispose();
         }
 
-        void NumuneKaydet(string tip, string en = "150")
+        void NumuneKaydet(string tip, string en = "150", bool resimli = true)
         {
             Alan<SimpleButton>("BtnYeniKayit").PerformClick();
             foreach (var alan in new[] { "TxtMtipAdi", "TxtSipNo", "TxtDesenVaryant", "TxtRenk", "TxtFirma", "TxtFinish" })
@@ -68,7 +68,7 @@ namespace ZalteNor.Tests
             Alan<MaskedTextBox>("MskKomp").Text = "505000";
             Alan<ComboBoxEdit>("TxtSonDurum").Text = "NUMUNE";
             Alan<TextEdit>("txtDosyaYeri").Text = "RAF 1";
-            ResimSec();
+            if (resimli) ResimSec();
             Alan<SimpleButton>("BtnKaydet").PerformClick();
         }
 
@@ -91,6 +91,22 @@ namespace ZalteNor.Tests
             Assert.Equal(new object[] { "50/50/00", "NUMUNE", (short)150, false }, new object[] { numune.KOMPOZISYON, numune.SONDURUM, numune.MAMULEN, numune.EGALIZEMI });
             Assert.Equal("Test Verileri Başarıyla Kaydedildi", Alan<LabelControl>("lblValidateMesaji").Text);
             Assert.Equal(numune.ID, Alan<GridView>("gridView1").GetRowCellValue(0, "ID"));
+        }
+
+        [Fact]
+        public void Kaydet_resim_secilmeyen_numuneyi_fotografsiz_kaydeder_oncekinin_resmini_almaz()
+        {
+            string ilk = YeniAd(), resimli = YeniAd(), sonraki = YeniAd();
+            NumuneKaydet(ilk, resimli: false);
+            NumuneKaydet(resimli);
+            NumuneKaydet(sonraki, resimli: false);
+
+            Assert.Null(Oku(ilk).FOTOGRAF);
+            Assert.NotNull(Oku(resimli).FOTOGRAF);
+            Assert.Null(Oku(sonraki).FOTOGRAF);
+            ModulEkrani.SatiriSec(ekran, "gridView1", Oku(resimli).ID);
+            ModulEkrani.SatiriSec(ekran, "gridView1", Oku(sonraki).ID);
+            Assert.Null(Alan<PictureEdit>("numuneResim").Image);
         }
 
         [Fact]
@@ -193,6 +209,28 @@ namespace ZalteNor.Tests
             SagTikla(Oku(yeni).ID);
             Alan<BarButtonItem>("barBtnProsesEkle").PerformClick();
             Assert.Equal(Oku(yeni).ID, Application.OpenForms.OfType<FrmProsesIslemleri>().Single().numuneNo);
+        }
+
+        [Fact]
+        public void Son_numune_silinince_cift_tik_pencere_acmaz()
+        {
+            string tip = YeniAd();
+            using (var db = new DboNumuneTakipEntities())
+            {
+                db.TBL_PROSESDETAYLARI.RemoveRange(db.TBL_PROSESDETAYLARI);
+                db.TBL_PROSESSGRUPLARI.RemoveRange(db.TBL_PROSESSGRUPLARI);
+                db.TBL_NUMUNEHATALARI.RemoveRange(db.TBL_NUMUNEHATALARI);
+                db.TBL_HATALAR.RemoveRange(db.TBL_HATALAR);
+                db.TBL_PROSESLER.RemoveRange(db.TBL_PROSESLER);
+                db.TBL_NUMUNELER.RemoveRange(db.TBL_NUMUNELER);
+                db.SaveChanges();
+            }
+            NumuneKaydet(tip);
+            SagTikla(Oku(tip).ID);
+            using (MesajKutusu.Yanitla(DialogResult.Yes))
+                Alan<BarButtonItem>("barButtonSil").PerformClick();
+            typeof(Control).GetMethod("OnDoubleClick", Ozel).Invoke(Alan<GridControl>("gridControl1"), new object[] { EventArgs.Empty });
+            Assert.Empty(Application.OpenForms.OfType<FrmProsesIslemleri>());
         }
     }
 }

@@ -86,6 +86,27 @@ namespace ZalteNor.Tests
             Assert.Null(ad.EditValue);
         }
 
+        [Fact]
+        public void Proses_ekle_basarisiz_kaydi_mesajla_birakir_baglamda_tutmaz()
+        {
+            int numuneNo = ProsesEkrani.YeniNumune();
+            var form = ProsesEkrani.Ac(numuneNo);
+            using (var db = new DboNumuneTakipEntities())
+            {
+                db.TBL_NUMUNELER.Remove(db.TBL_NUMUNELER.Find(numuneNo));
+                db.SaveChanges();
+            }
+            ProsesEkrani.Alan<SimpleButton>(form, "btnProsesEkle").PerformClick();
+            ProsesEkrani.Alan<LookUpEdit>(form, "cmbProsesAdi1").Text = "KADE";
+            using (var m = MesajKutusu.Yanitla())
+            {
+                ProsesEkrani.Alan<SimpleButton>(form, "btnProsesKaydet").PerformClick();
+                Assert.StartsWith("hata : ", Assert.Single(m.Mesajlar));
+            }
+            Assert.DoesNotContain(ProsesEkrani.Alan<DboNumuneTakipEntities>(form, "db").ChangeTracker.Entries(), g => g.State == System.Data.Entity.EntityState.Added);
+            Assert.Equal("KADE", ProsesEkrani.Alan<LookUpEdit>(form, "cmbProsesAdi1").Text);
+        }
+
         // One name per branch of the menu switch; the numbers are the visible links, in menu order:
         // 0 conditions, 1 test data, 2 lower/upper drum, 3 cutting, 4 singeing, 5 washing, 6 jet dye,
         // 7 jet fixing, 8 Decofast, 9 Kade, 10 Sanfor.
